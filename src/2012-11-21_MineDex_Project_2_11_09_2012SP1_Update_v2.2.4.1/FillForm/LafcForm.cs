@@ -1,0 +1,375 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Drawing.Printing;
+
+namespace FillForm
+{
+    ///<summary>
+    /// Class LafcForm
+    /// 2. Класс LafcForm. класс печати
+    ///</summary>
+    public partial class LafcForm : System.Windows.Forms.Form
+    {
+        public static void seriaNumberBold(bool c, float x, float y, float leftMargin, float topMargin, Font font1, PrintPageEventArgs e)
+        {
+            string seriya = "";
+            if (c)
+                seriya = "С";
+            else
+                seriya = "с";
+
+            e.Graphics.DrawString(seriya + "ерия", font1, Brushes.Black, x + leftMargin, y + topMargin, new StringFormat());
+
+            kvadratBold(6, x + 9 + 3 + 1 + leftMargin, y - 1 + topMargin, float.Parse("3,7") , float.Parse("5"), e);
+
+            e.Graphics.DrawString("номер", font1, Brushes.Black, x + 38 + 3 + 0 + leftMargin, y + topMargin, new StringFormat());
+            kvadratBold(12, x + 52 + 1 + leftMargin, y - 1 + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+        }
+
+        public static string[] strFiil(string s)
+        {
+            string[] a = new string[s.Length];
+            for (int i = 0; i < a.Length; i++)
+            {
+                a[i] = s.Substring(0, 1);
+                s = s.Substring(1, s.Length - 1);
+            }
+            return a;
+        }
+
+        public static void document_PrintPage(object sender , PrintPageEventArgs e)
+        {
+            document.DocumentName = "Страница 1";
+            System.Data.DataRow rORG = MainForm.dataSet1.Tables["ORG"].NewRow();
+            System.Data.DataRow rCHEL = MainForm.dataSet1.Tables["CHEL"].NewRow();
+            System.Data.DataRow rADRES = MainForm.dataSet1.Tables["ADRES"].NewRow();
+            System.Data.DataRow rLICO = MainForm.dataSet1.Tables["LICO"].NewRow();
+            System.Data.DataRow rORGAN = MainForm.dataSet1.Tables["ORGAN"].NewRow();
+            if (!MainForm.pusto)
+            {
+                if (!MainForm.prosmotr)
+                {
+                    if (!MainForm.redact)
+                    {
+                        rCHEL = MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.idCHEL - 1);
+                        if (listBoxOrg.SelectedIndex == 0)
+                        {
+                            rORG = MainForm.dataSet1.Tables["ORG"].Rows.Find(MainForm.idORG - 1);
+                        }
+                        else
+                        {
+                            rORG = MainForm.dataSet1.Tables["ORG"].Rows.Find((int)listBoxOrgId.SelectedItem);
+                        }
+                        if (listBoxNameOrg.SelectedIndex == 0)
+                        {
+                            rORGAN = MainForm.dataSet1.Tables["ORGAN"].Rows.Find(MainForm.idORG - 1);
+                        }
+                        else
+                        {
+                            rORGAN = MainForm.dataSet1.Tables["ORGAN"].Rows.Find((int)listBoxNameOrgId.SelectedItem);
+                        }
+                        if (listBoxLico.SelectedIndex == 0)
+                        {
+                            rLICO = MainForm.dataSet1.Tables["LICO"].Rows.Find(MainForm.idORG - 1);
+                        }
+                        else
+                        {
+                            rLICO = MainForm.dataSet1.Tables["LICO"].Rows.Find((int)listBoxLicoId.SelectedItem);
+                        }
+                        if (listBoxAdres.SelectedIndex == 0)
+                        {
+                            rADRES = MainForm.dataSet1.Tables["ADRES"].Rows.Find(MainForm.idORG - 1);
+                        }
+                        else
+                        {
+                            rADRES = MainForm.dataSet1.Tables["ADRES"].Rows.Find((int)listBoxAdresId.SelectedItem);
+                        }
+                    }
+                    else
+                    {
+                        rCHEL = MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
+                        if (listBoxOrg.SelectedIndex == 0)
+                        {
+                            rORG = MainForm.dataSet1.Tables["ORG"].Rows.Find(MainForm.idORG - 1);
+                        }
+                        else
+                        {
+                            rORG = MainForm.dataSet1.Tables["ORG"].Rows.Find((int)listBoxOrgId.SelectedItem);
+                        }
+                        if (listBoxNameOrg.SelectedIndex == 0)
+                        {
+                            rORGAN = MainForm.dataSet1.Tables["ORGAN"].Rows.Find(MainForm.idORG - 1);
+                        }
+                        else
+                        {
+                            rORGAN = MainForm.dataSet1.Tables["ORGAN"].Rows.Find((int)listBoxNameOrgId.SelectedItem);
+                        }
+                        if (listBoxLico.SelectedIndex == 0)
+                        {
+                            rLICO = MainForm.dataSet1.Tables["LICO"].Rows.Find(MainForm.idORG - 1);
+                        }
+                        else
+                        {
+                            rLICO = MainForm.dataSet1.Tables["LICO"].Rows.Find((int)listBoxLicoId.SelectedItem);
+                        }
+                        if (listBoxAdres.SelectedIndex == 0)
+                        {
+                            rADRES = MainForm.dataSet1.Tables["ADRES"].Rows.Find(MainForm.idORG - 1);
+                        }
+                        else
+                        {
+                            rADRES = MainForm.dataSet1.Tables["ADRES"].Rows.Find((int)listBoxAdresId.SelectedItem);
+                        }
+                    }
+                }
+                else
+                {
+                    rCHEL = MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
+                    rORG = MainForm.dataSet1.Tables["ORG"].Rows.Find((int)rCHEL["ORGANIZATION_ID"]);
+                    rORGAN = MainForm.dataSet1.Tables["ORGAN"].Rows.Find((int)rCHEL["ORGAN_ID"]);
+                        rADRES = MainForm.dataSet1.Tables["ADRES"].Rows.Find((int)rCHEL["ADRES_ID"]);
+                        rLICO = MainForm.dataSet1.Tables["LICO"].Rows.Find((int)rCHEL["LICO_ID"]);
+                }
+            }
+            float leftMargin;
+            float topMargin;
+            if (preview)
+            {
+                leftMargin = e.PageSettings.PrintableArea.X * float.Parse("0,254");
+                topMargin = e.PageSettings.PrintableArea.Y * float.Parse("0,254");
+            }
+            else
+            {
+                leftMargin = 0;
+                topMargin = 0;
+            }
+
+            Font font1 = new Font("Microsoft Sans Serif", float.Parse("7,65"), FontStyle.Regular);
+            Font fontar2 = new Font("Times New roman" , float.Parse("10"), FontStyle.Regular);
+            Font fontar2okt = new Font("Times New roman", float.Parse("12"), FontStyle.Regular);
+            Font fontar2okt1 = new Font("Times New roman", float.Parse("11"), FontStyle.Bold);
+            leftMargin -= 3;
+            shapka(leftMargin, topMargin, fontar2, fontar2, e);
+            Font fontar2okt2 = new Font("Times New roman", float.Parse("9,8"), FontStyle.Bold);
+            Font font4 = new Font("Times New roman", float.Parse("10"), FontStyle.Bold);
+
+            e.Graphics.DrawString("УТВЕРЖДЕНА", fontar2okt, Brushes.Black, 140 + leftMargin, 14 + topMargin, new StringFormat());
+            e.Graphics.DrawString("постановлением Правительства", fontar2okt, Brushes.Black, 125 + leftMargin, 18 + topMargin, new StringFormat());
+            e.Graphics.DrawString("Российской федерации", fontar2okt, Brushes.Black, 133 + leftMargin, 22 + topMargin, new StringFormat());
+            e.Graphics.DrawString("от 18 марта 2008 г. №183", fontar2okt, Brushes.Black, 130 + leftMargin, 26 + topMargin, new StringFormat());
+
+            topMargin -= 10;
+
+            if (MainForm.privlechenie == true)
+            {
+                e.Graphics.DrawString("УВЕДОМЛЕНИЕ", fontar2okt2, Brushes.Black, 88 + leftMargin, 47 + topMargin, new StringFormat());
+                e.Graphics.DrawString("О ПРИВЛЕЧЕНИИ И ИСПОЛЬЗОВАНИИ ДЛЯ ОСУЩЕСТВЛЕНИЯ ТРУДОВОЙ ДЕЯТЕЛЬНОСТИ", fontar2okt2, Brushes.Black, 22 + leftMargin, 51 + topMargin, new StringFormat());
+                e.Graphics.DrawString("ИНОСТРАННЫХ ГРАЖДАН И (ИЛИ) ЛИЦ БЕЗ ГРАЖДАНСТВА, ПРИБЫВШИХ В РОССИЙСКУЮ ФЕДЕРАЦИЮ", fontar2okt2, Brushes.Black, 8 + leftMargin, 55 + topMargin, new StringFormat());
+                e.Graphics.DrawString("В ПОРЯДКЕ, НЕ ТРЕБУЮЩЕМ ПОЛУЧЕНИЯ ВИЗЫ, И ИМЕЮЩИХ РАЗРЕШЕНИЕ НА РАБОТУ", fontar2okt2, Brushes.Black, 23 + leftMargin, 59 + topMargin, new StringFormat());
+            }
+            else if (MainForm.uvolnenie == true)
+            {
+                //Печать заголовка первой страницы формы
+                e.Graphics.DrawString("УВЕДОМЛЕНИЕ", fontar2okt2, Brushes.Black, 88 + leftMargin, 47 + topMargin, new StringFormat());
+                e.Graphics.DrawString("ОБ УВОЛЬНЕНИИ ИНОСТРАННЫХ ГРАЖДАН И (ИЛИ) ЛИЦ БЕЗ ГРАЖДАНСТВА,", fontar2okt2, Brushes.Black, 37 + leftMargin, 51 + topMargin, new StringFormat());
+                e.Graphics.DrawString("ПРИБЫВШИХ В РОССИЙСКУЮ ФЕДЕРАЦИЮ В ПОРЯДКЕ, НЕ ТРЕБУЮЩЕМ", fontar2okt2, Brushes.Black, 40 + leftMargin, 55 + topMargin, new StringFormat());
+                e.Graphics.DrawString("ПОЛУЧЕНИЯ ВИЗЫ, И ИМЕЮЩИХ РАЗРЕШЕНИЕ НА РАБОТУ", fontar2okt2, Brushes.Black, 55 + leftMargin, 59 + topMargin, new StringFormat());
+            }
+
+            e.Graphics.DrawString("Настоящее уведомление представляется в адрес", fontar2okt, Brushes.Black, 6 + leftMargin, 63 + topMargin, new StringFormat());
+            kvadrat(45, 6 + leftMargin, 68 + topMargin, 3, float.Parse("3,5"), e);
+            string[] a1 = null;
+            a1 = strFiil(rORGAN["NAMEORGAN1"].ToString());
+            writeAlfavitSmal(6, float.Parse("67,5"), a1, leftMargin, topMargin, e);
+            kvadrat(45, 6 + leftMargin, 73 + topMargin, 3, float.Parse("3,5"), e);
+            a1 = strFiil(rORGAN["NAMEORGAN2"].ToString());
+            writeAlfavitSmal(6, float.Parse("72,5"), a1, leftMargin, topMargin, e);
+            topMargin += 5;
+            e.Graphics.DrawString("(наименование получателя настоящего уведомления: территориальный орган ФМС России, орган исполнительной власти,", fontar2, Brushes.Black, 10 + leftMargin, 72 + topMargin, new StringFormat());
+            e.Graphics.DrawString("ведающий вопросами занятости населения в соответствующем субъекте Российской Федерации)", fontar2, Brushes.Black, 29 + leftMargin, 75 + topMargin, new StringFormat());
+            
+            e.Graphics.DrawString("1.Сведения о работодателе или заказчике работ (услуг)", fontar2okt1, Brushes.Black, 6 + leftMargin, 78 + topMargin, new StringFormat());
+            kvadrat(45, 6 + leftMargin, 83 + topMargin, 3, float.Parse("3,5"), e);
+            a1 = strFiil(rORG["NAMEORG1"].ToString());
+            writeAlfavitSmal(6, float.Parse("82,5"), a1, leftMargin, topMargin, e);
+            kvadrat(45, 6 + leftMargin, 88 + topMargin, 3, float.Parse("3,5"), e);
+            a1 = strFiil(rORG["NAMEORG2"].ToString());
+            writeAlfavitSmal(6, float.Parse("87,5"), a1, leftMargin, topMargin, e);
+
+            e.Graphics.DrawString("(наименование юридического лица, данные индивидуального предпринимателя или ФИО физического лица)", fontar2, Brushes.Black, 20 + leftMargin, float.Parse("91,5") + topMargin, new StringFormat());
+            kvadrat(45, 6 + leftMargin, float.Parse("95,5") + topMargin, 3, float.Parse("3,5"), e);
+            a1 = strFiil(rORG["EGRUP"].ToString());
+            writeAlfavitSmal(6, float.Parse("95"), a1, leftMargin, topMargin, e);
+
+            e.Graphics.DrawString("(номер свидетельства о внесении в Единый государственный реестр юридических лиц (ЕГРЮЛ) или Единый государственный", fontar2, Brushes.Black, 6 + leftMargin, 99 + topMargin, new StringFormat());
+            e.Graphics.DrawString("реестр индивидуальных предпринимателей (ЕГРИП))", fontar2, Brushes.Black, 56 + leftMargin, 102 + topMargin, new StringFormat());
+            kvadrat(45, 6 + leftMargin, float.Parse("106,5") + topMargin, 3, float.Parse("3,5"), e);
+            a1 = strFiil(rORG["INN"].ToString());
+            writeAlfavitSmal(6, float.Parse("106"), a1, leftMargin, topMargin, e);
+            e.Graphics.DrawString("(номер свидетельства о постановке на учет в налоговом органе, ИНН юридического лица или индивидуального предпринимателя,", new Font("Times New roman", float.Parse("9,5"), FontStyle.Regular), Brushes.Black, 8 + leftMargin, 110 + topMargin, new StringFormat());
+            e.Graphics.DrawString("код причины постановки на учет (КПП))", new Font("Times New roman" , float.Parse("9,5") , FontStyle.Regular), Brushes.Black, 72 + leftMargin, 113 + topMargin, new StringFormat());
+
+            kvadrat(45, 6 + leftMargin, 117 + topMargin, 3, float.Parse("3,5"), e);
+            a1 = strFiil(rORG["URADRES"].ToString());
+            writeAlfavitSmal(6, float.Parse("116,5"), a1, leftMargin, topMargin, e);
+
+            e.Graphics.DrawString("(юридический адрес работодателя или заказчика работ (услуг))", fontar2, Brushes.Black, 55 + leftMargin, float.Parse("120,5") + topMargin, new StringFormat());
+            kvadrat(45, 6 + leftMargin, 125 + topMargin, 3, float.Parse("3,5"), e);
+            a1 = strFiil(rORG["FACTADRES"].ToString());
+            writeAlfavitSmal(6, float.Parse("124,5"), a1, leftMargin, topMargin, e);
+            e.Graphics.DrawString("(фактический адрес работодателя или заказчика работ (услуг)", fontar2, Brushes.Black, 55 + leftMargin, float.Parse("128,5") + topMargin, new StringFormat());
+
+            //галочки
+            e.Graphics.DrawString("Статус работодателя или заказчика работ (услуг)", fontar2okt, Brushes.Black, 6 + leftMargin, 132 + topMargin, new StringFormat());
+            e.Graphics.DrawString("(нужное отметить", fontar2okt, Brushes.Black, 144 + leftMargin, 132 + topMargin, new StringFormat());
+            e.Graphics.DrawString("или", fontar2okt, Brushes.Black, 181 + leftMargin, 132 + topMargin, new StringFormat());
+            e.Graphics.DrawString("):", fontar2okt, Brushes.Black, 193 + leftMargin, 132 + topMargin, new StringFormat());
+
+            //галочки
+            kvadrat(1, 178 + leftMargin, 131 + topMargin, 3, 5, e);
+            string[] b1;
+            b1 = strFiil("X");
+            writeAlfavit(float.Parse("177,5"), 131, b1, leftMargin, topMargin, e);
+
+            kvadrat(1, 190 + leftMargin, 131 + topMargin, 3, 5, e);
+            b1 = strFiil("V");
+            writeAlfavit(float.Parse("189,5") , 131, b1, leftMargin, topMargin, e);
+            bool b4;
+            if (bool.TryParse(rORG["RUL"].ToString(), out b4) && (Boolean)rORG["RUL"] == true)
+            {
+                b1 = strFiil("V");
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("136,5"), b1, leftMargin, topMargin, e);
+            }
+            else if (bool.TryParse(rORG["RUL_SMESH"].ToString(), out b4) && (Boolean)rORG["RUL_SMESH"] == true)
+            {
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("140,5"), b1, leftMargin, topMargin, e);
+            }
+            else if (bool.TryParse(rORG["IUL"].ToString(), out b4) && (Boolean)rORG["IUL"] == true)
+            {
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("144,5"), b1, leftMargin, topMargin, e);
+            }
+            else if (bool.TryParse(rORG["RIP"].ToString(), out b4) && (Boolean)rORG["RIP"] == true)
+            {
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("148,5"), b1, leftMargin, topMargin, e);
+            }
+            else if (bool.TryParse(rORG["IIP"].ToString(), out b4) && (Boolean)rORG["IIP"] == true)
+            {
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("156,5"), b1, leftMargin, topMargin, e);
+            }
+            else if (bool.TryParse(rORG["FRG"].ToString(), out b4) && (Boolean)rORG["FRG"] == true)
+            {
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("164,5"), b1, leftMargin, topMargin, e);
+            }
+            else if (bool.TryParse(rORG["FIG"].ToString(), out b4) && (Boolean)rORG["FIG"] == true)
+            {
+                writeAlfavitSmal(6 - float.Parse("0,5") + 104, float.Parse("164,5"), b1, leftMargin, topMargin, e);
+            }
+
+            kvadrat(1, 6 + leftMargin, 137 + topMargin, 2, 3, e);
+            e.Graphics.DrawString("- российское юридическое лицо", fontar2okt, Brushes.Black, 6 + 5 + leftMargin, 136 + topMargin, new StringFormat());
+            kvadrat(1, 6 + leftMargin, 141 + topMargin, 2, 3, e);
+            e.Graphics.DrawString("- российское юридическое лицо с иностранными инвестициями (смешанный капитал)", fontar2okt, Brushes.Black, 6+5 + leftMargin, 140 + topMargin, new StringFormat());
+            kvadrat(1, 6 + leftMargin, 145 + topMargin, 2, 3, e);
+            e.Graphics.DrawString("- иностранное юридическое лицо", fontar2okt, Brushes.Black, 6 + 5 + leftMargin, 144 + topMargin, new StringFormat());
+            kvadrat(1, 6 + leftMargin, 149 + topMargin, 2, 3, e);
+            e.Graphics.DrawString("- российский гражданин, зарегистрированный в качестве индивидуального предпринимателя без", fontar2okt, Brushes.Black, 6+5 + leftMargin, 148 + topMargin, new StringFormat());
+            e.Graphics.DrawString("образования юридического лица", fontar2okt, Brushes.Black, 6 + leftMargin, 152 + topMargin, new StringFormat());
+            kvadrat(1, 6 + leftMargin, 157 + topMargin, 2, 3, e);
+            e.Graphics.DrawString(" - иностранный гражданин, зарегистрированный в качестве индивидуального предпринимателя без", fontar2okt, Brushes.Black, 6+8 + leftMargin, 156 + topMargin, new StringFormat());
+            e.Graphics.DrawString("образования юридического лица", fontar2okt, Brushes.Black, 6 + leftMargin, 160 + topMargin, new StringFormat());
+            kvadrat(1, 6 + leftMargin, 165 + topMargin, 2, 3, e);
+            e.Graphics.DrawString("- физическое лицо - российский гражданин", fontar2okt, Brushes.Black, 6+5 + leftMargin, 164 + topMargin, new StringFormat());
+            kvadrat(1, 110 + leftMargin, 165 + topMargin, 2, 3, e);
+            e.Graphics.DrawString("- физическое лицо - иностранный гражданин", fontar2okt, Brushes.Black, 110+5 + leftMargin, 164 + topMargin, new StringFormat());
+            e.Graphics.DrawString("Основной вид экономической деятельности в соответствии с Общероссийским классификатором видов", fontar2okt, Brushes.Black, 6 + leftMargin, 168 + topMargin, new StringFormat());
+            e.Graphics.DrawString("экономической деятельности (ОКВЭД):", fontar2okt, Brushes.Black, 6 + leftMargin, 172 + topMargin, new StringFormat());
+            Font rr = new Font("Comic Sans MS", 8, FontStyle.Regular);
+            e.Graphics.DrawString(rORG["OKVD1"].ToString(), rr, Brushes.Black, 79 + leftMargin, 172 + topMargin, new StringFormat());
+            e.Graphics.DrawLine(new Pen(Brushes.Black, float.Parse("0,1")), 79 + leftMargin, 176 + topMargin, 194 + leftMargin, 176 + topMargin);
+
+            e.Graphics.DrawString(rORG["OKVD2"].ToString(), rr, Brushes.Black, 6 + leftMargin, 179 + topMargin, new StringFormat());
+            e.Graphics.DrawLine(new Pen(Brushes.Black, float.Parse("0,1")), 7 + leftMargin, 183 + topMargin, 196 + leftMargin, 183 + topMargin);
+
+            topMargin += 5;
+            e.Graphics.DrawString("Отрывная часть бланка уведомления о привлечении и использовании  для осуществления трудовой деятельности", font4, Brushes.Black, 11 + leftMargin, 185 + topMargin, new StringFormat());
+            e.Graphics.DrawString("иностранных граждан и (или) лиц без гражданства, прибывших в Российскую Федерацию в порядке,", font4, Brushes.Black, 21 + leftMargin, 189 + topMargin, new StringFormat());
+            e.Graphics.DrawString("не требующем получения визы, и имеющих разрешение на работу", font4, Brushes.Black, 49 + leftMargin, 193 + topMargin, new StringFormat());
+
+            e.Graphics.DrawString("Настоящим подтверждается, что работодателем или заказчиком работ (услуг)", fontar2okt, Brushes.Black, 6 + leftMargin, 197 + topMargin, new StringFormat());
+            kvadrat(45, 6 + leftMargin, 202 + topMargin, 3, float.Parse("3,5"), e);
+            kvadrat(45, 6 + leftMargin, 207 + topMargin, 3, float.Parse("3,5"), e);
+            a1 = strFiil(rORG["NAMEORG1"].ToString());
+            writeAlfavitSmal(6, float.Parse("201,5"), a1, leftMargin, topMargin, e);
+            a1 = strFiil(rORG["NAMEORG2"].ToString());
+            writeAlfavitSmal(6, float.Parse("206,5"), a1, leftMargin, topMargin, e);
+            e.Graphics.DrawString("(наименование юридического лица, данные индивидуального предпринимателя или ФИО физического лица)", fontar2, Brushes.Black, 21 + leftMargin, 211 + topMargin, new StringFormat());
+            e.Graphics.DrawString("в установленном порядке направлено в адрес:", fontar2okt, Brushes.Black, 6 + leftMargin, 214 + topMargin, new StringFormat());
+            kvadrat(45, 6 + leftMargin, 219 + topMargin, 3, float.Parse("3,5"), e);
+            kvadrat(45, 6 + leftMargin, 224 + topMargin, 3, float.Parse("3,5"), e);
+            a1 = strFiil(rORGAN["NAMEORGAN1"].ToString());
+            writeAlfavitSmal(6, float.Parse("218,5"), a1, leftMargin, topMargin, e);
+            a1 = strFiil(rORGAN["NAMEORGAN2"].ToString());
+            writeAlfavitSmal(6, float.Parse("223,5"), a1, leftMargin, topMargin, e);
+            e.Graphics.DrawString("(наименование получателя настоящего уведомления: территориальный орган ФМС России, орган исполнительной власти,", fontar2, Brushes.Black, 14 + leftMargin, 227 + topMargin, new StringFormat());
+            e.Graphics.DrawString("ведающий вопросами занятости населения в соответствующем субъекте Российской Федерации)", fontar2, Brushes.Black, 33 + leftMargin, 231 + topMargin, new StringFormat());
+            e.Graphics.DrawString("уведомление о привлечении и использовании иностранного гражданина или лица без гражданства", fontar2okt, Brushes.Black, 6 + leftMargin, 234 + topMargin, new StringFormat());
+
+            fio(true, 6, 239, leftMargin, topMargin, fontar2okt, e);
+
+            float tomax = 3 + float.Parse("0,6");
+            float tomay = 239 - float.Parse("0,5");
+            leftMargin += 3;
+
+            
+            a1 = strFiil(rCHEL["FAMILY"].ToString());
+            writeAlfavitSmal(tomax + 17 + float.Parse("0,3"), tomay, a1, leftMargin, topMargin, e);
+            a1 = strFiil(rCHEL["NAME"].ToString());
+            writeAlfavitSmal(tomax + 8 + float.Parse("0,3"), tomay + 5, a1, leftMargin, topMargin, e);
+            a1 = strFiil(rCHEL["OTCH"].ToString());
+            writeAlfavitSmal(tomax + 118 - 1 + float.Parse("0,3"), tomay + 5, a1, leftMargin, topMargin, e);
+
+            b1 = strFiil("V");
+            if (rCHEL["SEX_MALE"].ToString() != "")
+            {
+                if ((Boolean)rCHEL["SEX_MALE"])
+                {
+                    writeAlfavitSmal(tomax + 20 - float.Parse("0,5"), tomay + 10, b1, leftMargin, topMargin, e);
+                }
+                else
+                {
+                    if ((Boolean)rCHEL["SEX_FAM"])
+                        writeAlfavitSmal(tomax + 33 - float.Parse("0,5"), tomay + 10, b1, leftMargin, topMargin, e);
+                }
+            }
+            a1 = strFiil(rCHEL["GRAZHD"].ToString());
+            writeAlfavitSmal(tomax + 65 - 1 + float.Parse("0,3"), tomay + 10, a1, leftMargin, topMargin, e);
+
+            a1 = strFiil(rCHEL["GEBORENDIGIT"].ToString());
+            writeAlfavitSmal(tomax + 12 + 29, tomay + 15, a1, leftMargin, topMargin, e);
+            a1 = strFiil(rCHEL["GEBORENMON"].ToString());
+            writeAlfavitSmal(tomax + 34 + 29, tomay + 15, a1, leftMargin, topMargin, e);
+            a1 = strFiil(rCHEL["GEBORENYAR"].ToString());
+            writeAlfavitSmal(tomax + 49 + 29, tomay + 15, a1, leftMargin, topMargin, e);
+            a1 = strFiil(rCHEL["GEBORENGOSUDAR"].ToString());
+            writeAlfavitSmal(tomax + 126 + float.Parse("0,1"), tomay + 15, a1, leftMargin, topMargin, e);
+            a1 = strFiil(rCHEL["PASPORTVID"].ToString());
+            writeAlfavitSmal(tomax + 80 + float.Parse("0,3"), tomay + 21, a1, leftMargin, topMargin, e);
+
+            a1 = strFiil(rCHEL["PASPORTINPUTDIGIT"].ToString());
+            writeAlfavitSmal(tomax + 12 + 125, tomay + 21, a1, leftMargin, topMargin, e);
+            a1 = strFiil(rCHEL["PASPORTINPUTMON"].ToString());
+            writeAlfavitSmal(tomax + 34 + 125, tomay + 21, a1, leftMargin, topMargin, e);
+            a1 = strFiil(rCHEL["PASPORTINPUTYAR"].ToString());
+            writeAlfavitSmal(tomax + 49 + 125, tomay + 21, a1, leftMargin, topMargin, e);
+             
+            a1 = strFiil(rCHEL["PASPORTSERIAL"].ToString());
+            writeAlfavitSmal(tomax + 9 + 3 + float.Parse("0,3"), tomay + 27, a1, leftMargin, topMargin, e);
+            a1 = strFiil(rCHEL["PASPORTNUMBER"].ToString());
+            writeAlfavitSmal(tomax + 52 + float.Parse("0,3"), tomay + 27, a1, leftMargin, topMargin, e);
+             
+            preview = false;
+        }
+    }
+}

@@ -1,0 +1,702 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO;
+
+namespace FillForm
+{
+    public partial class LafcForm : Form
+    {
+        protected override void OnClosing(CancelEventArgs e) {
+            MainForm.copy = false;
+            LafcForm.saved = false;
+        }
+
+        string str = "";
+
+        public LafcForm()
+        {
+
+            InitializeComponent();
+
+            groupBox11.Controls.Add(listBoxOrg);
+            listBoxOrg.Dock = System.Windows.Forms.DockStyle.Fill;
+            listBoxOrg.FormattingEnabled = true;
+            listBoxOrg.Location = new System.Drawing.Point(3, 16);
+            listBoxOrg.Name = "listBoxOrg";
+            listBoxOrg.Size = new System.Drawing.Size(303, 290);
+           
+ 
+            this.groupBoxLic.Controls.Add(listBoxLico);
+            this.listBoxLico.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listBoxLico.FormattingEnabled = true;
+            this.listBoxLico.Location = new System.Drawing.Point(3, 16);
+            this.listBoxLico.Name = "listBoxLico";
+            this.listBoxLico.Size = new System.Drawing.Size(303, 290);
+           
+    
+            this.groupBoxNameOrgan.Controls.Add(this.listBoxNameOrg);
+            this.listBoxNameOrg.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listBoxNameOrg.FormattingEnabled = true;
+            this.listBoxNameOrg.Location = new System.Drawing.Point(3, 16);
+            this.listBoxNameOrg.Name = "listBoxNameOrg";
+            this.listBoxNameOrg.Size = new System.Drawing.Size(303, 290);
+            
+            
+            this.groupBox10.Controls.Add(this.listBoxAdres);
+            this.listBoxAdres.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listBoxAdres.FormattingEnabled = true;
+            this.listBoxAdres.Location = new System.Drawing.Point(3, 16);
+            this.listBoxAdres.Name = "listBoxAdres";
+            this.listBoxAdres.Size = new System.Drawing.Size(303, 290);
+           
+
+            this.listBoxOrg.SelectedIndexChanged += new System.EventHandler(listBoxOrg_SelectedIndexChanged);
+            this.listBoxAdres.SelectedIndexChanged += new System.EventHandler(listBoxAdres_SelectedIndexChanged);
+            this.listBoxLico.SelectedIndexChanged += new System.EventHandler(listBoxLico_SelectedIndexChanged);
+            this.listBoxNameOrg.SelectedIndexChanged += new System.EventHandler(listBoxNameOrg_SelectedIndexChanged);
+
+
+            ComboBox[] comboBoxDay = new ComboBox[] { comboBoxDigit, comboBoxGeborenDigit, comboBoxMigrDigit, comboBoxPasportInputDigit, comboBoxPasportInputDigitOrg,
+                                            comboBoxPermitExitDigit, comboBoxPermitInputDigit, comboBoxDOGOVORDIGIT, comboBoxEXITDIGIT};
+
+            ComboBox[] comboBoxMonth = new ComboBox[] {comboBoxGeborenMon, comboBoxMigrMon, comboBoxMon, comboBoxPasportInputMon, 
+            comboBoxPasportInputMonOrg, comboBoxPermitExitMon,comboBoxPermitInputMon,comboBoxPlanMon,comboBoxStazhMon, comboBoxDOGOVORMON,
+            comboBoxEXITMON};
+
+            ComboBox[] comboBoxYear = new ComboBox[] { comboBoxGeborenYar, comboBoxMigrYar, comboBoxPasportInputYar, comboBoxPasportInputYarOrg,
+                                            comboBoxPermitExitYar, comboBoxPermitInputYar, comboBoxYar, comboBoxDOGOVORYAR, comboBoxEXITYAR};
+
+            object[] Qweqwef = new object[32];
+            Qweqwef[0] = "";
+            for (int i = 0; i < 31; i++)
+            {
+                if (i + 1 < 10){
+                    Qweqwef[i + 1] = "0" + (i + 1);
+                } else {
+                    Qweqwef[i + 1] = "" + (i + 1);
+                }
+            }
+
+            foreach (ComboBox item in comboBoxDay)
+            {
+                item.Items.AddRange(Qweqwef);
+            }
+
+            Qweqwef = new object[70];
+            Qweqwef[0] = "";
+            for (int i = 0; i < 69; i++)
+            {
+                if (i + 1 < 10){
+                    Qweqwef[i + 1] = "0" + (i + 1);
+                } else {
+                    Qweqwef[i + 1] = "" + (i + 1);
+                }
+            }
+            comboBoxPlanLet.Items.AddRange(Qweqwef);
+            comboBoxStazhLet.Items.AddRange(Qweqwef);
+
+
+            Qweqwef = new object[5];
+            Qweqwef[0] = "";
+            for (int i = 0; i < 4; i++) {
+                Qweqwef[i + 1] = "" + (i + 1);
+            }
+            comboBoxPlanNed.Items.AddRange(Qweqwef);
+
+
+            Qweqwef = new object[13];
+            Qweqwef[0] = "";
+            for (int i = 0; i < 12; i++)
+            {
+                if (i + 1 < 10){
+                    Qweqwef[i + 1] = "0" + (i + 1);
+                } else {
+                    Qweqwef[i + 1] = "" + (i + 1);
+                }
+            }
+
+            foreach (ComboBox item in comboBoxMonth) {
+                item.Items.AddRange(Qweqwef);
+            }
+
+            Qweqwef = new object[124];
+            Qweqwef[0] = "";
+            {
+                int l = 1;
+                for (int i = 1907; i < 2030; i++)
+                {
+                    Qweqwef[l] = "" + i;
+                    l++;
+                }
+
+                foreach (ComboBox item in comboBoxYear)
+                {
+                    item.Items.AddRange(Qweqwef);
+                }
+
+                listBoxOrg.Items.Clear();
+                LafcForm.listBoxOrgId = new ListBox();
+                listBoxOrg.Items.Add("Новая организация");
+                LafcForm.listBoxOrgId.Items.Add("null");
+                foreach (var row in MainForm.dataSet1.Tables["ORG"].Rows)
+                {
+                    listBoxOrg.Items.Add(((DataRow)row)["NAMEORG1"] + " " + ((DataRow)row)["NAMEORG2"]);
+                    LafcForm.listBoxOrgId.Items.Add(((DataRow)row)["ID"]);
+                }
+
+                listBoxLico.Items.Clear();
+                LafcForm.listBoxLicoId = new ListBox();
+                listBoxLico.Items.Add("Новое лицо, предоставляющее уведомление");
+                LafcForm.listBoxLicoId.Items.Add("null");
+                foreach (var row in MainForm.dataSet1.Tables["LICO"].Rows)
+                {
+                    listBoxLico.Items.Add(((DataRow)row)["FIO"].ToString());
+                    LafcForm.listBoxLicoId.Items.Add(((DataRow)row)["ID"]);
+                }
+
+
+                listBoxAdres.Items.Clear();
+                LafcForm.listBoxAdresId = new ListBox();
+                listBoxAdres.Items.Add("Новый адрес основного места работы");
+                LafcForm.listBoxAdresId.Items.Add("null");
+                foreach (var row in MainForm.dataSet1.Tables["ADRES"].Rows)
+                {
+                    listBoxAdres.Items.Add(((DataRow)row)["ADRES"].ToString());
+                    LafcForm.listBoxAdresId.Items.Add(((DataRow)row)["ID"]);
+                }
+
+
+                listBoxNameOrg.Items.Clear();
+                LafcForm.listBoxNameOrgId = new ListBox();
+                listBoxNameOrg.Items.Add("Новый получатель");
+                LafcForm.listBoxNameOrgId.Items.Add("null");
+                foreach (var row in MainForm.dataSet1.Tables["ORGAN"].Rows)
+                {
+                    listBoxNameOrg.Items.Add(((DataRow)row)["NAMEORGAN1"].ToString() + " " + ((DataRow)row)["NAMEORGAN2"].ToString());
+                    LafcForm.listBoxNameOrgId.Items.Add(((DataRow)row)["ID"]);
+                }
+
+
+                LafcForm.theInstans = this;
+            }
+        }
+
+        private void listBoxNameOrg_SelectedIndexChanged(object sender, EventArgs e){
+            listBoxNameOrgId.SelectedIndex = this.listBoxNameOrg.SelectedIndex;
+            DataRow row = null;
+            if (listBoxNameOrg.SelectedIndex != 0)
+            {
+                row = MainForm.dataSet1.Tables["ORGAN"].Rows.Find((int)listBoxNameOrgId.SelectedItem);
+            }
+            else {
+                row = MainForm.dataSet1.Tables["ORGAN"].NewRow();
+            }
+            foreach (Control item1 in this.Controls)
+            {
+                foreach (Control item2 in item1.Controls)
+                {
+                    foreach (Control item3 in item2.Controls)
+                    {
+                        foreach (Control item in item3.Controls)
+                        {
+                            if (item.GetType() == typeof(TextBox)) {
+                                if (item2.Equals(tabPage2) && (((TextBox)item).Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN1") ||
+                                    ((TextBox)item).Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN2"))) {
+
+                                    ((TextBox)item).Text = row[((TextBox)item)
+                                        .Name.Replace("textBox", "")].ToString();
+
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            if (!(textBoxNameOrg1.Text.Trim().Equals(""))) {
+                if (!(textBoxFamily.Text.Trim() == "")){
+                    if(!(textBoxAdres.Text.Trim()=="")){
+                        if (!(textBoxFIO.Text.Trim() == "")){
+                            if (!(textBoxNameOrgan1.Text.Trim() == "")){
+                                button4.Enabled = true;
+                                button5.Enabled = true;
+                                button3.Enabled = true;
+                            } else {
+                                button4.Enabled = false;
+                                button5.Enabled = false;
+                                button3.Enabled = false;
+                            }
+                        } else {
+                            button4.Enabled = false;
+                            button5.Enabled = false;
+                            button3.Enabled = false;
+                        }
+                    } else {
+                        button4.Enabled = false;
+                        button5.Enabled = false;
+                        button3.Enabled = false;
+                    }
+                } else {
+                    button4.Enabled = false;
+                    button5.Enabled = false;
+                    button3.Enabled = false;
+                }
+            } else {
+                button4.Enabled = false;
+                button5.Enabled = false;
+                button3.Enabled = false;
+            }
+        }
+
+        private void listBoxLico_SelectedIndexChanged(object sender, EventArgs e){
+            LafcForm.listBoxLicoId.SelectedIndex = this.listBoxLico.SelectedIndex;
+            DataRow row = null;
+            if (listBoxLico.SelectedIndex != 0)
+            {
+                row = MainForm.dataSet1.Tables["LICO"].Rows.Find((int)LafcForm.listBoxLicoId.SelectedItem);
+            }
+            else
+            {
+                row = MainForm.dataSet1.Tables["LICO"].NewRow();
+            }
+            foreach (Control item1 in this.Controls)
+            {
+                foreach (Control item2 in item1.Controls)
+                {
+                    foreach (Control item3 in item2.Controls)
+                    {
+                        foreach (Control item in item3.Controls)
+                        {
+                            if (item.GetType() == typeof(TextBox))
+                            {
+                                if (item2.Equals(tabPage2) && !(((TextBox)item).Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN1") ||
+                                    ((TextBox)item).Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN2")))
+                                {
+
+                                    ((TextBox)item).Text = row[((TextBox)item)
+                                        .Name.Replace("textBox", "")].ToString();
+
+                                }
+                            }
+                            else if (item.GetType() == typeof(ComboBox)) {
+                                if (item2.Equals(tabPage2))
+                                {
+                                    if (listBoxLico.SelectedIndex == 0)
+                                    {
+                                        ((ComboBox)item).SelectedItem = null;
+                                    }
+                                    else
+                                    {
+                                        if (row[((ComboBox)item).Name.Replace("comboBox", "")].ToString() != "")
+                                        {
+                                            ((ComboBox)item).SelectedItem = row[((ComboBox)item)
+                                                .Name.Replace("comboBox", "")].ToString();
+                                        }
+                                        else
+                                        {
+                                            ((ComboBox)item).SelectedItem = null;
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+
+            if (!(textBoxNameOrg1.Text.Trim().Equals(""))){
+                if (!(textBoxFamily.Text.Trim() == "")) {
+                    if (!(textBoxAdres.Text.Trim() == "")) {
+                        if (!(textBoxFIO.Text.Trim() == "")){
+                            if (!(textBoxNameOrgan1.Text.Trim() == "")){
+                                button4.Enabled = true;
+                                button5.Enabled = true;
+                                button3.Enabled = true;
+                            } else {
+                                button4.Enabled = false;
+                                button5.Enabled = false;
+                                button3.Enabled = false;
+                            }
+                        } else {
+                            button4.Enabled = false;
+                            button5.Enabled = false;
+                            button3.Enabled = false; 
+                        }
+                    } else {
+                        button4.Enabled = false;
+                        button5.Enabled = false;
+                        button3.Enabled = false; 
+                    }
+                } else {
+                    button4.Enabled = false;
+                    button5.Enabled = false;
+                    button3.Enabled = false; 
+                }
+            } else {
+                button4.Enabled = false;
+                button5.Enabled = false;
+                button3.Enabled = false; 
+            }
+        }
+
+        private void listBoxAdres_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            LafcForm.listBoxAdresId.SelectedIndex = this.listBoxAdres.SelectedIndex;
+            DataRow row = null;
+            if (listBoxAdres.SelectedIndex != 0)
+            {
+                row = MainForm.dataSet1.Tables["ADRES"].Rows.Find((int)LafcForm.listBoxAdresId.SelectedItem);
+            }
+            else
+            {
+                row = MainForm.dataSet1.Tables["ADRES"].NewRow();
+            }
+            foreach (Control item1 in this.Controls)
+            {
+                foreach (Control item2 in item1.Controls)
+                {
+                    foreach (Control item3 in item2.Controls)
+                    {
+                        foreach (Control item in item3.Controls)
+                        {
+                            if (item.GetType() == typeof(TextBox) && item2.Equals(tabPage1) && ((TextBox)item).Name.Replace("textBox", "").ToUpper().Equals("ADRES"))
+                            {
+
+                                ((TextBox)item).Text = row[((TextBox)item)
+                                    .Name.Replace("textBox", "")].ToString();
+
+                            }
+                        }
+                    }
+                }
+            }
+
+
+            if (!(textBoxNameOrg1.Text.Trim().Equals(""))){
+                if (!(textBoxFamily.Text.Trim() == ""))  {
+                    if (!(textBoxAdres.Text.Trim() == "")){
+                        if (!(textBoxFIO.Text.Trim() == "")){
+                            if (!(textBoxNameOrgan1.Text.Trim() == "")){
+                                button4.Enabled = true;
+                                button5.Enabled = true;
+                                button3.Enabled = true;
+                            } else {
+                                button4.Enabled = false;
+                                button5.Enabled = false;
+                                button3.Enabled = false;
+                            }
+                        } else {
+                            button4.Enabled = false;
+                            button5.Enabled = false;
+                            button3.Enabled = false;
+                        }
+                    } else {
+                        button4.Enabled = false;
+                        button5.Enabled = false;
+                        button3.Enabled = false;
+                    }
+                } else {
+                    button4.Enabled = false;
+                    button5.Enabled = false;
+                    button3.Enabled = false;
+                }
+            } else {
+                button4.Enabled = false;
+                button5.Enabled = false;
+                button3.Enabled = false;
+            }
+        }
+
+        private void save()
+        {
+            fillOrg();
+            fillAdres();
+            fillLico();
+            fillOrgan();
+            fillChel();
+            MainForm.idORG++;
+            MainForm.idCHEL++;
+            MainForm.idAdres++;
+            MainForm.idLico++;
+            MainForm.idORGAN++;
+
+
+            MainForm.theInstance.contentsOrg = null;
+            MainForm.theInstance.contentsOrg = Directory.GetFileSystemEntries(@".\Base\Org\");
+
+            MainForm.theInstance.contentsChel = null;
+            MainForm.theInstance.contentsChel = Directory.GetFileSystemEntries(@".\Base\Chel\");
+
+            MainForm.theInstance.contentsAdres = null;
+            MainForm.theInstance.contentsAdres = Directory.GetFileSystemEntries(@".\Base\Adres\");
+
+            MainForm.theInstance.contentsLico = null;
+            MainForm.theInstance.contentsLico = Directory.GetFileSystemEntries(@".\Base\Lico\");
+
+            MainForm.theInstance.contentsOrgan = null;
+            MainForm.theInstance.contentsOrgan = Directory.GetFileSystemEntries(@".\Base\Organ\");
+            
+
+        }
+        private void fillOrg() {
+           
+             DataRow row = MainForm.dataSet1.Tables["ORG"]
+                                            .NewRow();
+             row["ID"] = MainForm.idORG;
+             objInit(0, row);
+
+             foreach (Control item1 in this.Controls)
+             {
+                 foreach (Control item2 in item1.Controls)
+                 {
+                     if (item2.Equals(tabPage11))
+                     {
+                         foreach (Control item3 in item2.Controls)
+                         {
+                             foreach (Control item in item3.Controls)
+                             {
+                                 if (item.GetType() == typeof(TextBox))
+                                 {
+                                     for (int i = 0; i < row.ItemArray.Length; i++)
+                                     {
+                                         if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName
+                                             .Equals(((TextBox)item).Name.Replace("textBox", "").ToUpper())) {
+                                             row[i] = ((TextBox)item).Text;
+                                         }
+                                     }
+                                 }
+                                 if (item.GetType() == typeof(ComboBox))
+                                 {
+                                     for (int i = 0; i < row.ItemArray.Length; i++)
+                                     {
+                                         if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName
+                                             .Equals(((ComboBox)item).Name.Replace("comboBox", "").ToUpper()) && ((ComboBox)item).SelectedItem != null) {
+                                             row[i] = ((ComboBox)item).SelectedItem.ToString();
+                                         }
+                                     }
+                                 }
+                             }
+                         }
+                     }
+                 }
+             }
+
+             if (this.listBoxOrg.SelectedIndex != 0)
+             {
+                 if (MainForm.theInstance.deleteMethod(false, "ORG", MainForm.theInstance.contentsOrg)) {
+                     row["ID"] = (int)LafcForm.listBoxOrgId.SelectedItem;
+                     MainForm.idORG--;
+                 }
+                 MainForm.dataSet1.Tables["ORG"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+             }
+             else
+             {
+                 if (!LafcForm.saved)
+                 {
+                     MainForm.dataSet1.Tables["ORG"].Rows.Add(row);
+                     saveIdOrg = MainForm.idORG;
+                 }
+                 else {
+                     if (MainForm.theInstance.deleteMethod(false, "ORG", MainForm.theInstance.contentsOrg))
+                     {
+                         row["ID"] = saveIdOrg;
+                         MainForm.idORG--;
+                     }
+                     MainForm.dataSet1.Tables["ORG"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+                 }
+             }
+            WriteXML.write(MainForm.dataSet1.Tables["ORG"], row, @".\Base\Org\");
+            
+        }
+
+        private void objInit(int type, DataRow row) { 
+            string[] st = new string[]{"RUL", "RUL_SMESH", "IUL", "RIP", "IIP", "FRG", "FIG"};
+            string[] st3 = new string[]{"российское юридическое лицо", "российское юридическое лицо с иностранными инвестициями (смешанный капитал)",
+                        "иностранное юридическое лицо",  "российский гражданин, зарегистрированный в качестве индивидуального предпринимателя без образования юридического лица",      
+                        "иностранный гражданин, зарегистрированный в качестве индивидуального предпринимателя без образования юридического лица",
+                        "физическое лицо - российский гражданин", "физическое лицо - иностранный гражданин"};
+
+            string[] st1 = new string[] { "PERMITVID_VISA", "PERMITVID_VID", "PERMITVID_RAZR" };
+            string[] st2  =  new string[] { "виза", "вид на жительство", "разрешение на временное проживание" };
+
+            string[] str1 = null;
+            string[] str2 = null;
+
+            if (type == 0)
+            {
+                str1 = st;
+                str2 = st3;
+            }
+            else if (type == 1)
+            {
+                str1 = st1;
+                str2 = st2;
+            }
+            for (int i = 0; i < str2.Length; i++ )
+            {
+                if (type==0 && this.comboBoxStatus.SelectedItem != null)
+                {
+                    if (type == 0 && this.comboBoxStatus.SelectedItem.ToString().Trim().Equals(str2[i]))
+                    {
+                        for(int n = 0; n < str1.Length; n++){
+                            if (n == i){
+                                row[str1[n]] = true;
+                            }
+                            else {
+                                row[str1[n]] = false;
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    for (int n = 0; n < str1.Length; n++)
+                    {
+                        row[str1[n]] = false;
+                    }
+                }
+            }
+        }
+
+        private void fillLico()
+        {
+
+            DataRow row = MainForm.dataSet1.Tables["LICO"]
+                                           .NewRow();
+            row["ID"] = MainForm.idLico;
+
+            foreach (Control item1 in this.Controls)
+            {
+                foreach (Control item2 in item1.Controls)
+                {
+                    if (item2.Equals(tabPage2))
+                    {
+                        foreach (Control item3 in item2.Controls)
+                        {
+                            foreach (Control item in item3.Controls)
+                            {
+                                if (item.GetType() == typeof(TextBox))
+                                {
+                                    for (int i = 0; i < row.ItemArray.Length; i++)
+                                    {
+                                        if (MainForm.dataSet1.Tables["LICO"].Columns[i].ColumnName
+                                            .Equals(((TextBox)item).Name.Replace("textBox", "").ToUpper()))
+                                        {
+                                            row[i] = ((TextBox)item).Text;
+                                        }
+                                    }
+                                }
+                                if (item.GetType() == typeof(ComboBox))
+                                {
+                                    for (int i = 0; i < row.ItemArray.Length; i++)
+                                    {
+                                        if (MainForm.dataSet1.Tables["LICO"].Columns[i].ColumnName
+                                            .Equals(((ComboBox)item).Name.Replace("comboBox", "").ToUpper()) && ((ComboBox)item).SelectedItem != null)
+                                        {
+                                            row[i] = ((ComboBox)item).SelectedItem.ToString();
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+
+            if (this.listBoxLico.SelectedIndex != 0)
+            {
+                if (MainForm.theInstance.deleteMethod(false, "LICO", MainForm.theInstance.contentsLico))
+                {
+                    row["ID"] = (int)LafcForm.listBoxLicoId.SelectedItem;
+                    MainForm.idLico--;
+                }
+                MainForm.dataSet1.Tables["LICO"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+            }
+            else
+            {
+                if (!LafcForm.saved)
+                {
+                    MainForm.dataSet1.Tables["LICO"].Rows.Add(row);
+                    LafcForm.saveIdLico = MainForm.idLico;
+                }
+                else
+                {
+                    if (MainForm.theInstance.deleteMethod(false, "LICO", MainForm.theInstance.contentsLico))
+                    {
+                        row["ID"] = LafcForm.saveIdLico;
+                        MainForm.idLico--;
+                    }
+                    MainForm.dataSet1.Tables["LICO"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+                }
+            }
+            WriteXML.write(MainForm.dataSet1.Tables["LICO"], row, @".\Base\Lico\");
+
+        }
+
+        private void fillOrgan()
+        {
+
+            DataRow row = MainForm.dataSet1.Tables["ORGAN"]
+                                           .NewRow();
+            row["ID"] = MainForm.idORGAN;
+
+            foreach (Control item1 in this.Controls)
+            {
+                foreach (Control item2 in item1.Controls)
+                {
+                    if (item2.Equals(tabPage2))
+                    {
+                        foreach (Control item3 in item2.Controls)
+                        {
+                            foreach (Control item in item3.Controls)
+                            {
+                                if (item.GetType() == typeof(TextBox))
+                                {
+                                    for (int i = 0; i < row.ItemArray.Length; i++)
+                                    {
+                                        if (MainForm.dataSet1.Tables["ORGAN"].Columns[i].ColumnName
+                                            .Equals(((TextBox)item).Name.Replace("textBox", "").ToUpper()))
+                                        {
+                                            row[i] = ((TextBox)item).Text;
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+
+            if (this.listBoxNameOrg.SelectedIndex != 0)
+            {
+                if (MainForm.theInstance.deleteMethod(false, "ORGAN", MainForm.theInstance.contentsOrgan))
+                {
+                    row["ID"] = (int)LafcForm.listBoxNameOrgId.SelectedItem;
+                    MainForm.idORGAN--;
+                }
+                MainForm.dataSet1.Tables["ORGAN"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+            }
+            else
+            {
+                if (!LafcForm.saved)
+                {
+                    MainForm.dataSet1.Tables["ORGAN"].Rows.Add(row);
+                    saveIdOrgan = MainForm.idORGAN;
+                }
+                else
+                {
+                    if (MainForm.theInstance.deleteMethod(false, "ORGAN", MainForm.theInstance.contentsOrgan))
+                    {
+                        row["ID"] = saveIdOrgan;
+                        MainForm.idORGAN--;
+                    }
+                    MainForm.dataSet1.Tables["ORGAN"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+                }
+            }
+            WriteXML.write(MainForm.dataSet1.Tables["ORGAN"], row, @".\Base\Organ\");
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Text;
+using System.Xml;
+using System.Data.OleDb;
+using System.Data.SqlClient;
+using System.IO;
+using System.Data;
+
+namespace FillForm
+{
+  class WriteXML
+  {
+    public static XmlDocument outdoc = new XmlDocument();
+      // write() - запись строки таблицы в XML файл
+    public static void write(DataTable table, DataRow row, String adrXML)
+    {
+      outdoc = new XmlDocument();
+      XmlElement root = outdoc.CreateElement("root");
+      outdoc.AppendChild(root);
+     
+        //обработка CHEL
+      for (int i = 0; i < row.ItemArray.Length; i++)
+      {
+          if (row[i].GetType().Equals(typeof(String)))
+          {
+              creatingField(root, table.Columns[i].ColumnName.ToString(), "string", row[i].ToString());
+          }
+          else if (row[i].GetType().Equals(typeof(Boolean)))
+          {
+              creatingField(root, table.Columns[i].ColumnName.ToString(), "bool", row[i].ToString());
+          }
+          else
+          {
+              creatingField(root, table.Columns[i].ColumnName.ToString(), "", row[i].ToString());
+          }
+      }
+      
+      XmlWriterSettings settings = new XmlWriterSettings();
+      settings.Encoding = Encoding.GetEncoding(1251);
+      XmlWriter xmlwriter = XmlWriter.Create(adrXML + System.DateTime.Now.Year.ToString() + System.DateTime.Now.Month.ToString() + System.DateTime.Now.Day.ToString() + System.DateTime.Now.Hour.ToString() + System.DateTime.Now.Minute.ToString() + System.DateTime.Now.Second.ToString() + ".xml", settings);
+      outdoc.Save(xmlwriter);
+      xmlwriter.Close();
+    }
+
+      // запись конфигурационного файла
+    public static void writeConfig(bool FMS, bool Post, bool UVOLNENIE, bool PRIVLECHENIE, String adrXML)
+    {
+        outdoc = new XmlDocument();
+        XmlElement root = outdoc.CreateElement("root");
+        outdoc.AppendChild(root);
+
+        XmlElement canvasForm;
+        canvasForm = outdoc.CreateElement("FIELD");
+        canvasForm.SetAttribute("NAME","vidUFMS");
+        canvasForm.SetAttribute("VALUE",FMS.ToString());
+        root.AppendChild(canvasForm);
+
+        canvasForm = outdoc.CreateElement("FIELD");
+        canvasForm.SetAttribute("NAME","vidPost");
+        canvasForm.SetAttribute("VALUE",Post.ToString());
+        root.AppendChild(canvasForm);
+
+        canvasForm = outdoc.CreateElement("FIELD");
+        canvasForm.SetAttribute("NAME", "uvolnenie");
+        canvasForm.SetAttribute("VALUE", UVOLNENIE.ToString());
+        root.AppendChild(canvasForm);
+
+        canvasForm = outdoc.CreateElement("FIELD");
+        canvasForm.SetAttribute("NAME", "privlechenie");
+        canvasForm.SetAttribute("VALUE", PRIVLECHENIE.ToString());
+        root.AppendChild(canvasForm);
+        XmlWriterSettings settings = new XmlWriterSettings();
+        settings.Encoding = Encoding.GetEncoding(1251);
+        XmlWriter xmlwriter = XmlWriter.Create(adrXML + "Config.xml", settings);
+        outdoc.Save(xmlwriter);
+        xmlwriter.Close();
+    }
+
+      // создание элемента FIELD
+    public static XmlElement creatingField(XmlElement parent, String atrName, String atrType, String atrValue)
+    {
+
+      XmlElement firstChild = outdoc.CreateElement("FIELD");
+      firstChild.SetAttribute("NAME", atrName.Trim());
+      firstChild.SetAttribute("TYPE", atrType.Trim());
+      firstChild.SetAttribute("VALUE", atrValue.Trim());
+      parent.AppendChild(firstChild);
+      return firstChild;
+    }
+  }
+}
