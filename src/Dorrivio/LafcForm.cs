@@ -25,11 +25,11 @@ namespace FillForm
                         rowChel = MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.idCHEL - 1);
                         if (listBoxOrg.SelectedIndex == 0) { rowOrg = MainForm.dataSet1.Tables["ORG"].Rows.Find(MainForm.idORG - 1); }
                         else { rowOrg = MainForm.dataSet1.Tables["ORG"].Rows.Find((int)listBoxOrgId.SelectedItem); }
-                        if (listBoxNameOrg.SelectedIndex == 0) { rowOrgan = MainForm.dataSet1.Tables["ORGAN"].Rows.Find(MainForm.idORG - 1); }
+                        if (listBoxNameOrg.SelectedIndex == 0) { rowOrgan = MainForm.dataSet1.Tables["ORGAN"].Rows.Find(MainForm.idORGAN - 1); }
                         else { rowOrgan = MainForm.dataSet1.Tables["ORGAN"].Rows.Find((int)listBoxNameOrgId.SelectedItem); }
-                        if (listBoxLico.SelectedIndex == 0) { rowLico = MainForm.dataSet1.Tables["LICO"].Rows.Find(MainForm.idORG - 1); }
+                        if (listBoxLico.SelectedIndex == 0) { rowLico = MainForm.dataSet1.Tables["LICO"].Rows.Find(MainForm.idLico - 1); }
                         else { rowLico = MainForm.dataSet1.Tables["LICO"].Rows.Find((int)listBoxLicoId.SelectedItem); }
-                        if (listBoxAdres.SelectedIndex == 0) { rowAdres = MainForm.dataSet1.Tables["ADRES"].Rows.Find(MainForm.idORG - 1); }
+                        if (listBoxAdres.SelectedIndex == 0) { rowAdres = MainForm.dataSet1.Tables["ADRES"].Rows.Find(MainForm.idAdres - 1); }
                         else { rowAdres = MainForm.dataSet1.Tables["ADRES"].Rows.Find((int)listBoxAdresId.SelectedItem); }
                     }
                     else
@@ -37,11 +37,11 @@ namespace FillForm
                         rowChel = MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
                         if (listBoxOrg.SelectedIndex == 0) { rowOrg = MainForm.dataSet1.Tables["ORG"].Rows.Find(MainForm.idORG - 1); }
                         else { rowOrg = MainForm.dataSet1.Tables["ORG"].Rows.Find((int)listBoxOrgId.SelectedItem); }
-                        if (listBoxNameOrg.SelectedIndex == 0) { rowOrgan = MainForm.dataSet1.Tables["ORGAN"].Rows.Find(MainForm.idORG - 1); }
+                        if (listBoxNameOrg.SelectedIndex == 0) { rowOrgan = MainForm.dataSet1.Tables["ORGAN"].Rows.Find(MainForm.idORGAN - 1); }
                         else { rowOrgan = MainForm.dataSet1.Tables["ORGAN"].Rows.Find((int)listBoxNameOrgId.SelectedItem); }
-                        if (listBoxLico.SelectedIndex == 0) { rowLico = MainForm.dataSet1.Tables["LICO"].Rows.Find(MainForm.idORG - 1); }
+                        if (listBoxLico.SelectedIndex == 0) { rowLico = MainForm.dataSet1.Tables["LICO"].Rows.Find(MainForm.idLico - 1); }
                         else { rowLico = MainForm.dataSet1.Tables["LICO"].Rows.Find((int)listBoxLicoId.SelectedItem); }
-                        if (listBoxAdres.SelectedIndex == 0) { rowAdres = MainForm.dataSet1.Tables["ADRES"].Rows.Find(MainForm.idORG - 1); }
+                        if (listBoxAdres.SelectedIndex == 0) { rowAdres = MainForm.dataSet1.Tables["ADRES"].Rows.Find(MainForm.idAdres - 1); }
                         else { rowAdres = MainForm.dataSet1.Tables["ADRES"].Rows.Find((int)listBoxAdresId.SelectedItem); }
                     }
 

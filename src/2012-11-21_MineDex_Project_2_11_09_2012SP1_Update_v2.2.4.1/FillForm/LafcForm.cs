@@ -64,7 +64,7 @@ namespace FillForm
                         }
                         if (listBoxNameOrg.SelectedIndex == 0)
                         {
-                            rORGAN = MainForm.dataSet1.Tables["ORGAN"].Rows.Find(MainForm.idORG - 1);
+                            rORGAN = MainForm.dataSet1.Tables["ORGAN"].Rows.Find(MainForm.idORGAN - 1);
                         }
                         else
                         {
@@ -72,7 +72,7 @@ namespace FillForm
                         }
                         if (listBoxLico.SelectedIndex == 0)
                         {
-                            rLICO = MainForm.dataSet1.Tables["LICO"].Rows.Find(MainForm.idORG - 1);
+                            rLICO = MainForm.dataSet1.Tables["LICO"].Rows.Find(MainForm.idLico - 1);
                         }
                         else
                         {
@@ -80,7 +80,7 @@ namespace FillForm
                         }
                         if (listBoxAdres.SelectedIndex == 0)
                         {
-                            rADRES = MainForm.dataSet1.Tables["ADRES"].Rows.Find(MainForm.idORG - 1);
+                            rADRES = MainForm.dataSet1.Tables["ADRES"].Rows.Find(MainForm.idAdres - 1);
                         }
                         else
                         {
@@ -100,7 +100,7 @@ namespace FillForm
                         }
                         if (listBoxNameOrg.SelectedIndex == 0)
                         {
-                            rORGAN = MainForm.dataSet1.Tables["ORGAN"].Rows.Find(MainForm.idORG - 1);
+                            rORGAN = MainForm.dataSet1.Tables["ORGAN"].Rows.Find(MainForm.idORGAN - 1);
                         }
                         else
                         {
@@ -108,7 +108,7 @@ namespace FillForm
                         }
                         if (listBoxLico.SelectedIndex == 0)
                         {
-                            rLICO = MainForm.dataSet1.Tables["LICO"].Rows.Find(MainForm.idORG - 1);
+                            rLICO = MainForm.dataSet1.Tables["LICO"].Rows.Find(MainForm.idLico - 1);
                         }
                         else
                         {
@@ -116,7 +116,7 @@ namespace FillForm
                         }
                         if (listBoxAdres.SelectedIndex == 0)
                         {
-                            rADRES = MainForm.dataSet1.Tables["ADRES"].Rows.Find(MainForm.idORG - 1);
+                            rADRES = MainForm.dataSet1.Tables["ADRES"].Rows.Find(MainForm.idAdres - 1);
                         }
                         else
                         {

@@ -31,33 +31,33 @@ namespace FillForm
            
  
             this.groupBoxLic.Controls.Add(listBoxLico);
-            this.listBoxLico.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.listBoxLico.FormattingEnabled = true;
-            this.listBoxLico.Location = new System.Drawing.Point(3, 16);
-            this.listBoxLico.Name = "listBoxLico";
-            this.listBoxLico.Size = new System.Drawing.Size(303, 290);
+            listBoxLico.Dock = System.Windows.Forms.DockStyle.Fill;
+            listBoxLico.FormattingEnabled = true;
+            listBoxLico.Location = new System.Drawing.Point(3, 16);
+            listBoxLico.Name = "listBoxLico";
+            listBoxLico.Size = new System.Drawing.Size(303, 290);
            
     
-            this.groupBoxNameOrgan.Controls.Add(this.listBoxNameOrg);
-            this.listBoxNameOrg.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.listBoxNameOrg.FormattingEnabled = true;
-            this.listBoxNameOrg.Location = new System.Drawing.Point(3, 16);
-            this.listBoxNameOrg.Name = "listBoxNameOrg";
-            this.listBoxNameOrg.Size = new System.Drawing.Size(303, 290);
+            this.groupBoxNameOrgan.Controls.Add(listBoxNameOrg);
+            listBoxNameOrg.Dock = System.Windows.Forms.DockStyle.Fill;
+            listBoxNameOrg.FormattingEnabled = true;
+            listBoxNameOrg.Location = new System.Drawing.Point(3, 16);
+            listBoxNameOrg.Name = "listBoxNameOrg";
+            listBoxNameOrg.Size = new System.Drawing.Size(303, 290);
             
             
-            this.groupBox10.Controls.Add(this.listBoxAdres);
-            this.listBoxAdres.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.listBoxAdres.FormattingEnabled = true;
-            this.listBoxAdres.Location = new System.Drawing.Point(3, 16);
-            this.listBoxAdres.Name = "listBoxAdres";
-            this.listBoxAdres.Size = new System.Drawing.Size(303, 290);
+            this.groupBox10.Controls.Add(listBoxAdres);
+            listBoxAdres.Dock = System.Windows.Forms.DockStyle.Fill;
+            listBoxAdres.FormattingEnabled = true;
+            listBoxAdres.Location = new System.Drawing.Point(3, 16);
+            listBoxAdres.Name = "listBoxAdres";
+            listBoxAdres.Size = new System.Drawing.Size(303, 290);
            
 
-            this.listBoxOrg.SelectedIndexChanged += new System.EventHandler(listBoxOrg_SelectedIndexChanged);
-            this.listBoxAdres.SelectedIndexChanged += new System.EventHandler(listBoxAdres_SelectedIndexChanged);
-            this.listBoxLico.SelectedIndexChanged += new System.EventHandler(listBoxLico_SelectedIndexChanged);
-            this.listBoxNameOrg.SelectedIndexChanged += new System.EventHandler(listBoxNameOrg_SelectedIndexChanged);
+            listBoxOrg.SelectedIndexChanged += new System.EventHandler(listBoxOrg_SelectedIndexChanged);
+            listBoxAdres.SelectedIndexChanged += new System.EventHandler(listBoxAdres_SelectedIndexChanged);
+            listBoxLico.SelectedIndexChanged += new System.EventHandler(listBoxLico_SelectedIndexChanged);
+            listBoxNameOrg.SelectedIndexChanged += new System.EventHandler(listBoxNameOrg_SelectedIndexChanged);
 
 
             ComboBox[] comboBoxDay = new ComboBox[] { comboBoxDigit, comboBoxGeborenDigit, comboBoxMigrDigit, comboBoxPasportInputDigit, comboBoxPasportInputDigitOrg,
@@ -186,7 +186,7 @@ namespace FillForm
         }
 
         private void listBoxNameOrg_SelectedIndexChanged(object sender, EventArgs e){
-            listBoxNameOrgId.SelectedIndex = this.listBoxNameOrg.SelectedIndex;
+            listBoxNameOrgId.SelectedIndex = listBoxNameOrg.SelectedIndex;
             DataRow row = null;
             if (listBoxNameOrg.SelectedIndex != 0)
             {
@@ -252,7 +252,7 @@ namespace FillForm
         }
 
         private void listBoxLico_SelectedIndexChanged(object sender, EventArgs e){
-            LafcForm.listBoxLicoId.SelectedIndex = this.listBoxLico.SelectedIndex;
+            LafcForm.listBoxLicoId.SelectedIndex = listBoxLico.SelectedIndex;
             DataRow row = null;
             if (listBoxLico.SelectedIndex != 0)
             {
@@ -344,7 +344,7 @@ namespace FillForm
 
         private void listBoxAdres_SelectedIndexChanged(object sender, EventArgs e)
         {
-            LafcForm.listBoxAdresId.SelectedIndex = this.listBoxAdres.SelectedIndex;
+            LafcForm.listBoxAdresId.SelectedIndex = listBoxAdres.SelectedIndex;
             DataRow row = null;
             if (listBoxAdres.SelectedIndex != 0)
             {
@@ -484,7 +484,7 @@ namespace FillForm
                  }
              }
 
-             if (this.listBoxOrg.SelectedIndex != 0)
+             if (listBoxOrg.SelectedIndex != 0)
              {
                  if (MainForm.theInstance.deleteMethod(false, "ORG", MainForm.theInstance.contentsOrg)) {
                      row["ID"] = (int)LafcForm.listBoxOrgId.SelectedItem;
@@ -606,7 +606,7 @@ namespace FillForm
                 }
             }
 
-            if (this.listBoxLico.SelectedIndex != 0)
+            if (listBoxLico.SelectedIndex != 0)
             {
                 if (MainForm.theInstance.deleteMethod(false, "LICO", MainForm.theInstance.contentsLico))
                 {
@@ -670,7 +670,7 @@ namespace FillForm
                 }
             }
 
-            if (this.listBoxNameOrg.SelectedIndex != 0)
+            if (listBoxNameOrg.SelectedIndex != 0)
             {
                 if (MainForm.theInstance.deleteMethod(false, "ORGAN", MainForm.theInstance.contentsOrgan))
                 {

@@ -1,0 +1,100 @@
+using System.Windows.Forms;
+using FillForm;
+using Xunit;
+
+namespace FMS_AFC.Tests
+{
+    public class PrintTests : FormTest
+    {
+        [Fact]
+        public void PreviewSavesAndRendersPageOneAndSaveKeepsOneRecord()
+        {
+            int pages = 0;
+            whenShown<LafcForm>(form =>
+            {
+                fill(form, "ИВАНОВА");
+                whenShown<ProsmotrForm>(preview => pages = render(preview));
+                form.button4.PerformClick();
+                Assert.Single(files("Chel"));
+                form.button3.PerformClick();
+            });
+            click("buttonNew");
+
+            Assert.Equal(1, pages);
+            Assert.Single(files("Chel"));
+            Assert.Single(files("Org"));
+            Assert.Equal(1, MainForm.dataSet1.Tables["CHEL"].Rows.Count);
+            Assert.Equal(1, MainForm.dataSet1.Tables["ORG"].Rows.Count);
+            Assert.False(LafcForm.saved);
+        }
+
+        [Fact]
+        public void PrintGoesThroughThePrintDialog()
+        {
+            bool printed = false;
+            whenShown<LafcForm>(form =>
+            {
+                fill(form, "ИВАНОВА");
+                whenShown<Form>(dialog =>
+                {
+                    LafcForm.document.EndPrint += delegate { printed = true; };
+                    dialog.DialogResult = DialogResult.OK;
+                }, dialog => dialog.GetType().Namespace == "System.Windows.Forms");
+                form.button5.PerformClick();
+                form.button2.PerformClick();
+            });
+            click("buttonNew");
+
+            Assert.True(printed);
+            Assert.Single(files("Chel"));
+        }
+
+        [Fact]
+        public void SavedNotificationIsViewedFromTheListInBothLayouts()
+        {
+            saveNew("ИВАНОВА");
+            selectRow(0);
+            int pages = 0;
+            whenShown<ProsmotrForm>(preview => pages += render(preview));
+            click("buttonProsmotr");
+
+            control<RadioButton>("radioButtonUFMS").PerformClick();
+            whenShown<ProsmotrForm>(preview => pages += render(preview));
+            click("buttonProsmotr");
+
+            Assert.Equal(2, pages);
+            Assert.False(MainForm.prosmotr);
+        }
+
+        [Fact]
+        public void BlankFormIsPreviewed()
+        {
+            int pages = 0;
+            whenShown<ProsmotrForm>(preview => pages = render(preview));
+            click("buttonPusto");
+
+            Assert.Equal(1, pages);
+            Assert.False(MainForm.pusto);
+        }
+
+        [Fact]
+        public void NewRecipientIsPrintedByItsOwnCounter()
+        {
+            saveNew("ИВАНОВА");
+            saveNew("ПЕТРОВА", form => LafcForm.listBoxNameOrg.SelectedIndex = 1);
+            int pages = 0;
+            whenShown<LafcForm>(form =>
+            {
+                fill(form, "СИДОРОВА");
+                form.textBoxNameOrgan1.Text = "ЦЕНТР ЗАНЯТОСТИ";
+                whenShown<ProsmotrForm>(preview => pages = render(preview));
+                form.button4.PerformClick();
+                form.button2.PerformClick();
+            });
+            click("buttonNew");
+
+            Assert.Equal(1, pages);
+            Assert.Equal(2, MainForm.dataSet1.Tables["ORGAN"].Rows.Count);
+        }
+    }
+}
