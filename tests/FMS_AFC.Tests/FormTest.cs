@@ -85,9 +85,16 @@ namespace FMS_AFC.Tests
         }
 
         // окно сообщения или печати самой библиотеки Windows Forms
-        protected static void whenLibraryDialog(DialogResult result)
+        protected static void whenLibraryDialog(DialogResult result, Action before = null)
         {
-            whenShown<Form>(f => f.DialogResult = result, f => f.GetType().Namespace == "System.Windows.Forms");
+            whenShown<Form>(f =>
+            {
+                if (before != null)
+                {
+                    before();
+                }
+                f.DialogResult = result;
+            }, f => f.GetType().Namespace == "System.Windows.Forms");
         }
 
         // обязательные поля уведомления, все записи новые

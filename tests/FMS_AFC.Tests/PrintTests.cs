@@ -35,11 +35,7 @@ namespace FMS_AFC.Tests
             whenShown<LafcForm>(form =>
             {
                 fill(form, "ИВАНОВА");
-                whenShown<Form>(dialog =>
-                {
-                    LafcForm.document.EndPrint += delegate { printed = true; };
-                    dialog.DialogResult = DialogResult.OK;
-                }, dialog => dialog.GetType().Namespace == "System.Windows.Forms");
+                whenLibraryDialog(DialogResult.OK, () => LafcForm.document.EndPrint += delegate { printed = true; });
                 form.button5.PerformClick();
                 form.button2.PerformClick();
             });
