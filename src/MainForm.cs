@@ -269,6 +269,7 @@ namespace FillForm
             form.printPreviewControl1.Document = document;
             form.Text = "fms_lafc - Просмотр страницы №1";
             form.ShowDialog();
+            form.Dispose();
         }
     }
 }

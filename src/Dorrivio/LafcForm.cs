@@ -196,9 +196,10 @@ namespace FillForm
             e.Graphics.DrawString("экономической деятельности (ОКВЭД):", font1, Brushes.Black, float.Parse("4") + leftMargin, float.Parse("173") + topMargin, StringFormat.GenericDefault);
             Font fonttest = new Font("Comic Sans MS", 8, FontStyle.Regular);
             e.Graphics.DrawString(rowOrg["OKVD1"].ToString(), fonttest, Brushes.Black, float.Parse("59") + leftMargin, float.Parse("172") + topMargin, StringFormat.GenericDefault);
-            e.Graphics.DrawLine(new System.Drawing.Pen(Brushes.Black, float.Parse("0,1")), float.Parse("60") + leftMargin, float.Parse("176") + topMargin, float.Parse("194") + leftMargin, float.Parse("176") + topMargin);
+            System.Drawing.Pen line = new System.Drawing.Pen(Brushes.Black, float.Parse("0,1"));
+            e.Graphics.DrawLine(line, float.Parse("60") + leftMargin, float.Parse("176") + topMargin, float.Parse("194") + leftMargin, float.Parse("176") + topMargin);
             e.Graphics.DrawString(rowOrg["OKVD2"].ToString(), fonttest, Brushes.Black, float.Parse("4") + leftMargin, float.Parse("177") + topMargin, StringFormat.GenericDefault);
-            e.Graphics.DrawLine(new System.Drawing.Pen(Brushes.Black, float.Parse("0,1")), float.Parse("5") + leftMargin, float.Parse("181") + topMargin, float.Parse("196") + leftMargin, float.Parse("181") + topMargin);
+            e.Graphics.DrawLine(line, float.Parse("5") + leftMargin, float.Parse("181") + topMargin, float.Parse("196") + leftMargin, float.Parse("181") + topMargin);
 
 
 
@@ -268,20 +269,33 @@ namespace FillForm
             writeAlfavitBold(xFio + 9 + 3 + 1, yFio + 30, m8, leftMargin, topMargin, e);
             m8 = strFiil(rowChel["PASPORTNUMBER"].ToString());
             writeAlfavitBold(xFio + 53, yFio + 30, m8, leftMargin, topMargin, e);
+            font1.Dispose();
+            font2.Dispose();
+            fonttab1.Dispose();
+            fonttab2.Dispose();
+            font3.Dispose();
+            fonttab3.Dispose();
+            font4.Dispose();
+            fonttab4.Dispose();
+            fontBold.Dispose();
+            fonttest.Dispose();
+            line.Dispose();
             preview = false;
         }
 
         public static void lineOtr(float leftMargin, float topMargin, Font font1, PrintPageEventArgs e)
         {
+            System.Drawing.Pen pen = new System.Drawing.Pen(Brushes.Black, float.Parse("0,3"));
             for (int i = 0; i < 37; i++)
             {
-                e.Graphics.DrawLine(new System.Drawing.Pen(Brushes.Black, float.Parse("0,3")), 2 + float.Parse("2,5") * i + leftMargin, float.Parse("183") + topMargin, float.Parse("2,5") + float.Parse("2,5") * i + leftMargin, float.Parse("183") + topMargin);
+                e.Graphics.DrawLine(pen, 2 + float.Parse("2,5") * i + leftMargin, float.Parse("183") + topMargin, float.Parse("2,5") + float.Parse("2,5") * i + leftMargin, float.Parse("183") + topMargin);
             }
             e.Graphics.DrawString("линия отрыва", font1, Brushes.Black, float.Parse("92") + leftMargin, float.Parse("180,5") + topMargin, StringFormat.GenericDefault);
             for (int i = 0; i < 35; i++)
             {
-                e.Graphics.DrawLine(new System.Drawing.Pen(Brushes.Black, float.Parse("0,3")), float.Parse("115") + float.Parse("2,5") * i + leftMargin, float.Parse("183") + topMargin, float.Parse("115,5") + float.Parse("2,5") * i + leftMargin, float.Parse("183") + topMargin);
+                e.Graphics.DrawLine(pen, float.Parse("115") + float.Parse("2,5") * i + leftMargin, float.Parse("183") + topMargin, float.Parse("115,5") + float.Parse("2,5") * i + leftMargin, float.Parse("183") + topMargin);
             }
+            pen.Dispose();
         }
 
 
@@ -328,6 +342,7 @@ namespace FillForm
                 kvadrat(11, x + 55  + leftMargin, y+26+ topMargin, float.Parse("4"), float.Parse("5"),e);
                 seriaNumber(false, x + 111, y + 28, leftMargin, topMargin, font1, e);
             }
+            fontBold10.Dispose();
         }
 
         

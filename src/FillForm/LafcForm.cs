@@ -343,6 +343,7 @@ namespace FillForm
 			{
 				e.Graphics.DrawRectangle(black, x + w * n + n * Single.Parse("1,35"), y, w, h);
 			}
+			black.Dispose();
 		}
 		//печать прямоугольника - М Б
 		public static void kvadratBold(int kolvo, float x, float y, float w, float h, PrintPageEventArgs e)
@@ -353,6 +354,7 @@ namespace FillForm
 			{
 				e.Graphics.DrawRectangle(black, x + w * n + n * Single.Parse("0,6"), y, w, h);
 			}
+			black.Dispose();
 		}
 		//печать прямоугольника - M 1
 		public static void kvadrat1(int kolvo, float x, float y, float w, float h, PrintPageEventArgs e)
@@ -363,6 +365,7 @@ namespace FillForm
 			{
 				e.Graphics.DrawRectangle(black, x + w * n + n * Single.Parse("1,35"), y, w, h);
 			}
+			black.Dispose();
 		}
 		//печать залитого прямоугольника - 2
 		public static void kvadratFill(Brush brush, float x, float y, float w, float h, PrintPageEventArgs e)
@@ -411,6 +414,10 @@ namespace FillForm
 					                      Brushes.Black, x + leftMargin + n * 5, y + topMargin, StringFormat.GenericDefault);
 				}
 			}
+			fontKv.Dispose();
+			fontTR.Dispose();
+			fontYI.Dispose();
+			fontI.Dispose();
 		}
 		//печать текста - A M Б
 		public static void writeAlfavitBold(float x, float y, string[] str, float leftMargin, float topMargin, PrintPageEventArgs e)
@@ -453,6 +460,10 @@ namespace FillForm
 					                      Brushes.Black, x + leftMargin + n * Single.Parse("4,3"), y + topMargin, StringFormat.GenericDefault);
 				}
 			}
+			fontKv.Dispose();
+			fontTR.Dispose();
+			fontYI.Dispose();
+			fontI.Dispose();
 		}
 		//печать текста - A M M 1 
 		public static void writeAlfavitSmal(float x, float y, string[] str, float leftMargin, float topMargin, PrintPageEventArgs e)
@@ -495,6 +506,10 @@ namespace FillForm
 					                      Brushes.Black, x + leftMargin + n * Single.Parse("4,35"), y + topMargin, StringFormat.GenericDefault);
 				}
 			}
+			fontKv.Dispose();
+			fontTR.Dispose();
+			fontYI.Dispose();
+			fontI.Dispose();
 		}
 		//печать внешней рамки с углами
 		public static void shapka(float leftMargin, float topMargin, Font font1, Font font2, PrintPageEventArgs e)

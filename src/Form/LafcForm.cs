@@ -96,6 +96,7 @@ namespace FillForm
 
                seriaNumber(false, (x + 111), (y + 28), leftMargin, topMargin, font1, e);
            }
+           font.Dispose();
        }
 
        private void button4_Click(object sender, EventArgs e)
@@ -130,6 +131,7 @@ namespace FillForm
            form2.Text = "fms_lafc(DEMO) - Просмотр страницы №1";
            form2.printPreviewControl1.Zoom = double.Parse("1");
            form2.ShowDialog();
+           form2.Dispose();
        }
 
        private void button5_Click(object sender, EventArgs e)

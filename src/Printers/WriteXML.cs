@@ -37,9 +37,10 @@ namespace FillForm
       
       XmlWriterSettings settings = new XmlWriterSettings();
       settings.Encoding = Encoding.GetEncoding(1251);
-      XmlWriter xmlwriter = XmlWriter.Create(adrXML + System.DateTime.Now.Year.ToString() + System.DateTime.Now.Month.ToString() + System.DateTime.Now.Day.ToString() + System.DateTime.Now.Hour.ToString() + System.DateTime.Now.Minute.ToString() + System.DateTime.Now.Second.ToString() + ".xml", settings);
-      outdoc.Save(xmlwriter);
-      xmlwriter.Close();
+      using (XmlWriter xmlwriter = XmlWriter.Create(adrXML + System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".xml", settings))
+      {
+          outdoc.Save(xmlwriter);
+      }
     }
 
       // запись конфигурационного файла
@@ -71,9 +72,10 @@ namespace FillForm
         root.AppendChild(canvasForm);
         XmlWriterSettings settings = new XmlWriterSettings();
         settings.Encoding = Encoding.GetEncoding(1251);
-        XmlWriter xmlwriter = XmlWriter.Create(adrXML + "Config.xml", settings);
-        outdoc.Save(xmlwriter);
-        xmlwriter.Close();
+        using (XmlWriter xmlwriter = XmlWriter.Create(adrXML + "Config.xml", settings))
+        {
+            outdoc.Save(xmlwriter);
+        }
     }
 
       // создание элемента FIELD

@@ -23,5 +23,14 @@ namespace ValidatorsTest
         {
             get { return errorProvider; }
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                errorProvider.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }

@@ -1,8 +1,8 @@
 using System;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using FillForm;
 using Xunit;
@@ -123,23 +123,25 @@ namespace FMS_AFC.Tests
                 form.button3.PerformClick();
             });
             click("buttonNew");
-            // имя файла записи - текущая секунда
-            int second = DateTime.Now.Second;
-            while (DateTime.Now.Second == second)
-            {
-                Thread.Sleep(50);
-            }
         }
 
-        // страница, которую строит документ окна просмотра
-        protected static int render(ProsmotrForm form)
+        // страницы, которые строит документ окна просмотра
+        protected static PreviewPageInfo[] render(ProsmotrForm form)
         {
             PrintDocument document = form.printPreviewControl1.Document;
             PreviewPrintController controller = new PreviewPrintController();
             document.PrintController = controller;
             document.Print();
             form.Close();
-            return controller.GetPreviewPageInfo().Length;
+            return controller.GetPreviewPageInfo();
+        }
+
+        // единственная страница окна просмотра картинкой PNG
+        protected static byte[] picture(ProsmotrForm form)
+        {
+            MemoryStream png = new MemoryStream();
+            Assert.Single(render(form)).Image.Save(png, ImageFormat.Png);
+            return png.ToArray();
         }
     }
 }

@@ -29,6 +29,17 @@ namespace FMS_AFC.Tests
             Assert.Equal(table("ORG").Rows[0]["ID"], chel["ORGANIZATION_ID"]);
             Assert.Equal(true, table("ORG").Rows[0]["IUL"]);
             Assert.Equal("УФМС ПО Г. МОСКВЕ", table("ORGAN").Rows[0]["NAMEORGAN1"]);
+
+            // два сохранения в одну секунду - два файла
+            int second = System.DateTime.Now.Second;
+            while (System.DateTime.Now.Second == second)
+            {
+                System.Threading.Thread.Sleep(10);
+            }
+            saveNew("ПЕТРОВА");
+            saveNew("СИДОРОВА");
+            Assert.Equal(3, files("Chel").Length);
+            Assert.Equal(3, files("Org").Length);
         }
 
         [Fact]

@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using FillForm;
 using Xunit;
@@ -13,7 +15,7 @@ namespace FMS_AFC.Tests
             whenShown<LafcForm>(form =>
             {
                 fill(form, "ИВАНОВА");
-                whenShown<ProsmotrForm>(preview => pages = render(preview));
+                whenShown<ProsmotrForm>(preview => pages = render(preview).Length);
                 form.button4.PerformClick();
                 Assert.Single(files("Chel"));
                 form.button3.PerformClick();
@@ -51,11 +53,11 @@ namespace FMS_AFC.Tests
             saveNew("ИВАНОВА");
             selectRow(0);
             int pages = 0;
-            whenShown<ProsmotrForm>(preview => pages += render(preview));
+            whenShown<ProsmotrForm>(preview => pages += render(preview).Length);
             click("buttonProsmotr");
 
             control<RadioButton>("radioButtonUFMS").PerformClick();
-            whenShown<ProsmotrForm>(preview => pages += render(preview));
+            whenShown<ProsmotrForm>(preview => pages += render(preview).Length);
             click("buttonProsmotr");
 
             Assert.Equal(2, pages);
@@ -63,14 +65,32 @@ namespace FMS_AFC.Tests
         }
 
         [Fact]
-        public void BlankFormIsPreviewed()
+        public void BlankFormIsPreviewedAlikeUnderADotDecimalCulture()
         {
-            int pages = 0;
-            whenShown<ProsmotrForm>(preview => pages = render(preview));
+            byte[] comma = null;
+            whenShown<ProsmotrForm>(preview => comma = picture(preview));
             click("buttonPusto");
-
-            Assert.Equal(1, pages);
             Assert.False(MainForm.pusto);
+
+            // запуск программы в культуре с десятичной точкой
+            byte[] dot = null;
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                whenShown<MainForm>(start =>
+                {
+                    whenShown<ProsmotrForm>(preview => dot = picture(preview));
+                    ((Button)start.Controls.Find("buttonPusto", true)[0]).PerformClick();
+                    start.Close();
+                }, f => f != main);
+                typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(comma, dot);
         }
 
         [Fact]
@@ -83,7 +103,7 @@ namespace FMS_AFC.Tests
             {
                 fill(form, "СИДОРОВА");
                 form.textBoxNameOrgan1.Text = "ЦЕНТР ЗАНЯТОСТИ";
-                whenShown<ProsmotrForm>(preview => pages = render(preview));
+                whenShown<ProsmotrForm>(preview => pages = render(preview).Length);
                 form.button4.PerformClick();
                 form.button2.PerformClick();
             });

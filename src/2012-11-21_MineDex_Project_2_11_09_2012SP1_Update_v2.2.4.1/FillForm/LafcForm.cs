@@ -208,8 +208,9 @@ namespace FillForm
             kvadrat(45, 6 + leftMargin, float.Parse("106,5") + topMargin, 3, float.Parse("3,5"), e);
             a1 = strFiil(rORG["INN"].ToString());
             writeAlfavitSmal(6, float.Parse("106"), a1, leftMargin, topMargin, e);
-            e.Graphics.DrawString("(номер свидетельства о постановке на учет в налоговом органе, ИНН юридического лица или индивидуального предпринимателя,", new Font("Times New roman", float.Parse("9,5"), FontStyle.Regular), Brushes.Black, 8 + leftMargin, 110 + topMargin, new StringFormat());
-            e.Graphics.DrawString("код причины постановки на учет (КПП))", new Font("Times New roman" , float.Parse("9,5") , FontStyle.Regular), Brushes.Black, 72 + leftMargin, 113 + topMargin, new StringFormat());
+            Font fontar95 = new Font("Times New roman", float.Parse("9,5"), FontStyle.Regular);
+            e.Graphics.DrawString("(номер свидетельства о постановке на учет в налоговом органе, ИНН юридического лица или индивидуального предпринимателя,", fontar95, Brushes.Black, 8 + leftMargin, 110 + topMargin, new StringFormat());
+            e.Graphics.DrawString("код причины постановки на учет (КПП))", fontar95, Brushes.Black, 72 + leftMargin, 113 + topMargin, new StringFormat());
 
             kvadrat(45, 6 + leftMargin, 117 + topMargin, 3, float.Parse("3,5"), e);
             a1 = strFiil(rORG["URADRES"].ToString());
@@ -286,11 +287,12 @@ namespace FillForm
             e.Graphics.DrawString("Основной вид экономической деятельности в соответствии с Общероссийским классификатором видов", fontar2okt, Brushes.Black, 6 + leftMargin, 168 + topMargin, new StringFormat());
             e.Graphics.DrawString("экономической деятельности (ОКВЭД):", fontar2okt, Brushes.Black, 6 + leftMargin, 172 + topMargin, new StringFormat());
             Font rr = new Font("Comic Sans MS", 8, FontStyle.Regular);
+            Pen line = new Pen(Brushes.Black, float.Parse("0,1"));
             e.Graphics.DrawString(rORG["OKVD1"].ToString(), rr, Brushes.Black, 79 + leftMargin, 172 + topMargin, new StringFormat());
-            e.Graphics.DrawLine(new Pen(Brushes.Black, float.Parse("0,1")), 79 + leftMargin, 176 + topMargin, 194 + leftMargin, 176 + topMargin);
+            e.Graphics.DrawLine(line, 79 + leftMargin, 176 + topMargin, 194 + leftMargin, 176 + topMargin);
 
             e.Graphics.DrawString(rORG["OKVD2"].ToString(), rr, Brushes.Black, 6 + leftMargin, 179 + topMargin, new StringFormat());
-            e.Graphics.DrawLine(new Pen(Brushes.Black, float.Parse("0,1")), 7 + leftMargin, 183 + topMargin, 196 + leftMargin, 183 + topMargin);
+            e.Graphics.DrawLine(line, 7 + leftMargin, 183 + topMargin, 196 + leftMargin, 183 + topMargin);
 
             topMargin += 5;
             e.Graphics.DrawString("Отрывная часть бланка уведомления о привлечении и использовании  для осуществления трудовой деятельности", font4, Brushes.Black, 11 + leftMargin, 185 + topMargin, new StringFormat());
@@ -369,6 +371,15 @@ namespace FillForm
             a1 = strFiil(rCHEL["PASPORTNUMBER"].ToString());
             writeAlfavitSmal(tomax + 52 + float.Parse("0,3"), tomay + 27, a1, leftMargin, topMargin, e);
              
+            font1.Dispose();
+            fontar2.Dispose();
+            fontar2okt.Dispose();
+            fontar2okt1.Dispose();
+            fontar2okt2.Dispose();
+            font4.Dispose();
+            fontar95.Dispose();
+            rr.Dispose();
+            line.Dispose();
             preview = false;
         }
     }
