@@ -8,7 +8,7 @@ namespace FillForm
 {
     ///<summary>
     /// Class LafcForm
-    /// 2. Класс LafcForm. класс печати
+    /// Класс LafcForm. класс печати
     ///</summary>
     public partial class LafcForm : System.Windows.Forms.Form
     {
