@@ -23,7 +23,7 @@ namespace FillForm
        public static string[] ivx = new string[] { "I", "V", "X" };
        public static ListBox listBoxOrg = new ListBox();
 
-       public static LafcForm theInstans = null;
+       public static LafcForm theInstance = null;
 
        public static ListBox listBoxLicoId = new ListBox();
        public static ListBox listBoxLico = new ListBox();

@@ -180,46 +180,46 @@ namespace FillForm
 
             e.Graphics.DrawString("Настоящее уведомление представляется в адрес", fontar2okt, Brushes.Black, 6 + leftMargin, 63 + topMargin, new StringFormat());
             kvadrat(45, 6 + leftMargin, 68 + topMargin, 3, float.Parse("3,5"), e);
-            string[] a1 = null;
-            a1 = strFiil(rORGAN["NAMEORGAN1"].ToString());
-            writeAlfavitSmal(6, float.Parse("67,5"), a1, leftMargin, topMargin, e);
+            string[] letters = null;
+            letters = strFiil(rORGAN["NAMEORGAN1"].ToString());
+            writeAlfavitSmal(6, float.Parse("67,5"), letters, leftMargin, topMargin, e);
             kvadrat(45, 6 + leftMargin, 73 + topMargin, 3, float.Parse("3,5"), e);
-            a1 = strFiil(rORGAN["NAMEORGAN2"].ToString());
-            writeAlfavitSmal(6, float.Parse("72,5"), a1, leftMargin, topMargin, e);
+            letters = strFiil(rORGAN["NAMEORGAN2"].ToString());
+            writeAlfavitSmal(6, float.Parse("72,5"), letters, leftMargin, topMargin, e);
             topMargin += 5;
             e.Graphics.DrawString("(наименование получателя настоящего уведомления: территориальный орган ФМС России, орган исполнительной власти,", fontar2, Brushes.Black, 10 + leftMargin, 72 + topMargin, new StringFormat());
             e.Graphics.DrawString("ведающий вопросами занятости населения в соответствующем субъекте Российской Федерации)", fontar2, Brushes.Black, 29 + leftMargin, 75 + topMargin, new StringFormat());
             
             e.Graphics.DrawString("1.Сведения о работодателе или заказчике работ (услуг)", fontar2okt1, Brushes.Black, 6 + leftMargin, 78 + topMargin, new StringFormat());
             kvadrat(45, 6 + leftMargin, 83 + topMargin, 3, float.Parse("3,5"), e);
-            a1 = strFiil(rORG["NAMEORG1"].ToString());
-            writeAlfavitSmal(6, float.Parse("82,5"), a1, leftMargin, topMargin, e);
+            letters = strFiil(rORG["NAMEORG1"].ToString());
+            writeAlfavitSmal(6, float.Parse("82,5"), letters, leftMargin, topMargin, e);
             kvadrat(45, 6 + leftMargin, 88 + topMargin, 3, float.Parse("3,5"), e);
-            a1 = strFiil(rORG["NAMEORG2"].ToString());
-            writeAlfavitSmal(6, float.Parse("87,5"), a1, leftMargin, topMargin, e);
+            letters = strFiil(rORG["NAMEORG2"].ToString());
+            writeAlfavitSmal(6, float.Parse("87,5"), letters, leftMargin, topMargin, e);
 
             e.Graphics.DrawString("(наименование юридического лица, данные индивидуального предпринимателя или ФИО физического лица)", fontar2, Brushes.Black, 20 + leftMargin, float.Parse("91,5") + topMargin, new StringFormat());
             kvadrat(45, 6 + leftMargin, float.Parse("95,5") + topMargin, 3, float.Parse("3,5"), e);
-            a1 = strFiil(rORG["EGRUP"].ToString());
-            writeAlfavitSmal(6, float.Parse("95"), a1, leftMargin, topMargin, e);
+            letters = strFiil(rORG["EGRUP"].ToString());
+            writeAlfavitSmal(6, float.Parse("95"), letters, leftMargin, topMargin, e);
 
             e.Graphics.DrawString("(номер свидетельства о внесении в Единый государственный реестр юридических лиц (ЕГРЮЛ) или Единый государственный", fontar2, Brushes.Black, 6 + leftMargin, 99 + topMargin, new StringFormat());
             e.Graphics.DrawString("реестр индивидуальных предпринимателей (ЕГРИП))", fontar2, Brushes.Black, 56 + leftMargin, 102 + topMargin, new StringFormat());
             kvadrat(45, 6 + leftMargin, float.Parse("106,5") + topMargin, 3, float.Parse("3,5"), e);
-            a1 = strFiil(rORG["INN"].ToString());
-            writeAlfavitSmal(6, float.Parse("106"), a1, leftMargin, topMargin, e);
+            letters = strFiil(rORG["INN"].ToString());
+            writeAlfavitSmal(6, float.Parse("106"), letters, leftMargin, topMargin, e);
             Font fontar95 = new Font("Times New roman", float.Parse("9,5"), FontStyle.Regular);
             e.Graphics.DrawString("(номер свидетельства о постановке на учет в налоговом органе, ИНН юридического лица или индивидуального предпринимателя,", fontar95, Brushes.Black, 8 + leftMargin, 110 + topMargin, new StringFormat());
             e.Graphics.DrawString("код причины постановки на учет (КПП))", fontar95, Brushes.Black, 72 + leftMargin, 113 + topMargin, new StringFormat());
 
             kvadrat(45, 6 + leftMargin, 117 + topMargin, 3, float.Parse("3,5"), e);
-            a1 = strFiil(rORG["URADRES"].ToString());
-            writeAlfavitSmal(6, float.Parse("116,5"), a1, leftMargin, topMargin, e);
+            letters = strFiil(rORG["URADRES"].ToString());
+            writeAlfavitSmal(6, float.Parse("116,5"), letters, leftMargin, topMargin, e);
 
             e.Graphics.DrawString("(юридический адрес работодателя или заказчика работ (услуг))", fontar2, Brushes.Black, 55 + leftMargin, float.Parse("120,5") + topMargin, new StringFormat());
             kvadrat(45, 6 + leftMargin, 125 + topMargin, 3, float.Parse("3,5"), e);
-            a1 = strFiil(rORG["FACTADRES"].ToString());
-            writeAlfavitSmal(6, float.Parse("124,5"), a1, leftMargin, topMargin, e);
+            letters = strFiil(rORG["FACTADRES"].ToString());
+            writeAlfavitSmal(6, float.Parse("124,5"), letters, leftMargin, topMargin, e);
             e.Graphics.DrawString("(фактический адрес работодателя или заказчика работ (услуг)", fontar2, Brushes.Black, 55 + leftMargin, float.Parse("128,5") + topMargin, new StringFormat());
 
             //галочки
@@ -230,42 +230,42 @@ namespace FillForm
 
             //галочки
             kvadrat(1, 178 + leftMargin, 131 + topMargin, 3, 5, e);
-            string[] b1;
-            b1 = strFiil("X");
-            writeAlfavit(float.Parse("177,5"), 131, b1, leftMargin, topMargin, e);
+            string[] mark;
+            mark = strFiil("X");
+            writeAlfavit(float.Parse("177,5"), 131, mark, leftMargin, topMargin, e);
 
             kvadrat(1, 190 + leftMargin, 131 + topMargin, 3, 5, e);
-            b1 = strFiil("V");
-            writeAlfavit(float.Parse("189,5") , 131, b1, leftMargin, topMargin, e);
+            mark = strFiil("V");
+            writeAlfavit(float.Parse("189,5") , 131, mark, leftMargin, topMargin, e);
             bool b4;
             if (bool.TryParse(rORG["RUL"].ToString(), out b4) && (Boolean)rORG["RUL"] == true)
             {
-                b1 = strFiil("V");
-                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("136,5"), b1, leftMargin, topMargin, e);
+                mark = strFiil("V");
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("136,5"), mark, leftMargin, topMargin, e);
             }
             else if (bool.TryParse(rORG["RUL_SMESH"].ToString(), out b4) && (Boolean)rORG["RUL_SMESH"] == true)
             {
-                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("140,5"), b1, leftMargin, topMargin, e);
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("140,5"), mark, leftMargin, topMargin, e);
             }
             else if (bool.TryParse(rORG["IUL"].ToString(), out b4) && (Boolean)rORG["IUL"] == true)
             {
-                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("144,5"), b1, leftMargin, topMargin, e);
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("144,5"), mark, leftMargin, topMargin, e);
             }
             else if (bool.TryParse(rORG["RIP"].ToString(), out b4) && (Boolean)rORG["RIP"] == true)
             {
-                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("148,5"), b1, leftMargin, topMargin, e);
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("148,5"), mark, leftMargin, topMargin, e);
             }
             else if (bool.TryParse(rORG["IIP"].ToString(), out b4) && (Boolean)rORG["IIP"] == true)
             {
-                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("156,5"), b1, leftMargin, topMargin, e);
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("156,5"), mark, leftMargin, topMargin, e);
             }
             else if (bool.TryParse(rORG["FRG"].ToString(), out b4) && (Boolean)rORG["FRG"] == true)
             {
-                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("164,5"), b1, leftMargin, topMargin, e);
+                writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("164,5"), mark, leftMargin, topMargin, e);
             }
             else if (bool.TryParse(rORG["FIG"].ToString(), out b4) && (Boolean)rORG["FIG"] == true)
             {
-                writeAlfavitSmal(6 - float.Parse("0,5") + 104, float.Parse("164,5"), b1, leftMargin, topMargin, e);
+                writeAlfavitSmal(6 - float.Parse("0,5") + 104, float.Parse("164,5"), mark, leftMargin, topMargin, e);
             }
 
             kvadrat(1, 6 + leftMargin, 137 + topMargin, 2, 3, e);
@@ -286,12 +286,12 @@ namespace FillForm
             e.Graphics.DrawString("- физическое лицо - иностранный гражданин", fontar2okt, Brushes.Black, 110+5 + leftMargin, 164 + topMargin, new StringFormat());
             e.Graphics.DrawString("Основной вид экономической деятельности в соответствии с Общероссийским классификатором видов", fontar2okt, Brushes.Black, 6 + leftMargin, 168 + topMargin, new StringFormat());
             e.Graphics.DrawString("экономической деятельности (ОКВЭД):", fontar2okt, Brushes.Black, 6 + leftMargin, 172 + topMargin, new StringFormat());
-            Font rr = new Font("Comic Sans MS", 8, FontStyle.Regular);
+            Font fontOkvd = new Font("Comic Sans MS", 8, FontStyle.Regular);
             Pen line = new Pen(Brushes.Black, float.Parse("0,1"));
-            e.Graphics.DrawString(rORG["OKVD1"].ToString(), rr, Brushes.Black, 79 + leftMargin, 172 + topMargin, new StringFormat());
+            e.Graphics.DrawString(rORG["OKVD1"].ToString(), fontOkvd, Brushes.Black, 79 + leftMargin, 172 + topMargin, new StringFormat());
             e.Graphics.DrawLine(line, 79 + leftMargin, 176 + topMargin, 194 + leftMargin, 176 + topMargin);
 
-            e.Graphics.DrawString(rORG["OKVD2"].ToString(), rr, Brushes.Black, 6 + leftMargin, 179 + topMargin, new StringFormat());
+            e.Graphics.DrawString(rORG["OKVD2"].ToString(), fontOkvd, Brushes.Black, 6 + leftMargin, 179 + topMargin, new StringFormat());
             e.Graphics.DrawLine(line, 7 + leftMargin, 183 + topMargin, 196 + leftMargin, 183 + topMargin);
 
             topMargin += 5;
@@ -302,74 +302,74 @@ namespace FillForm
             e.Graphics.DrawString("Настоящим подтверждается, что работодателем или заказчиком работ (услуг)", fontar2okt, Brushes.Black, 6 + leftMargin, 197 + topMargin, new StringFormat());
             kvadrat(45, 6 + leftMargin, 202 + topMargin, 3, float.Parse("3,5"), e);
             kvadrat(45, 6 + leftMargin, 207 + topMargin, 3, float.Parse("3,5"), e);
-            a1 = strFiil(rORG["NAMEORG1"].ToString());
-            writeAlfavitSmal(6, float.Parse("201,5"), a1, leftMargin, topMargin, e);
-            a1 = strFiil(rORG["NAMEORG2"].ToString());
-            writeAlfavitSmal(6, float.Parse("206,5"), a1, leftMargin, topMargin, e);
+            letters = strFiil(rORG["NAMEORG1"].ToString());
+            writeAlfavitSmal(6, float.Parse("201,5"), letters, leftMargin, topMargin, e);
+            letters = strFiil(rORG["NAMEORG2"].ToString());
+            writeAlfavitSmal(6, float.Parse("206,5"), letters, leftMargin, topMargin, e);
             e.Graphics.DrawString("(наименование юридического лица, данные индивидуального предпринимателя или ФИО физического лица)", fontar2, Brushes.Black, 21 + leftMargin, 211 + topMargin, new StringFormat());
             e.Graphics.DrawString("в установленном порядке направлено в адрес:", fontar2okt, Brushes.Black, 6 + leftMargin, 214 + topMargin, new StringFormat());
             kvadrat(45, 6 + leftMargin, 219 + topMargin, 3, float.Parse("3,5"), e);
             kvadrat(45, 6 + leftMargin, 224 + topMargin, 3, float.Parse("3,5"), e);
-            a1 = strFiil(rORGAN["NAMEORGAN1"].ToString());
-            writeAlfavitSmal(6, float.Parse("218,5"), a1, leftMargin, topMargin, e);
-            a1 = strFiil(rORGAN["NAMEORGAN2"].ToString());
-            writeAlfavitSmal(6, float.Parse("223,5"), a1, leftMargin, topMargin, e);
+            letters = strFiil(rORGAN["NAMEORGAN1"].ToString());
+            writeAlfavitSmal(6, float.Parse("218,5"), letters, leftMargin, topMargin, e);
+            letters = strFiil(rORGAN["NAMEORGAN2"].ToString());
+            writeAlfavitSmal(6, float.Parse("223,5"), letters, leftMargin, topMargin, e);
             e.Graphics.DrawString("(наименование получателя настоящего уведомления: территориальный орган ФМС России, орган исполнительной власти,", fontar2, Brushes.Black, 14 + leftMargin, 227 + topMargin, new StringFormat());
             e.Graphics.DrawString("ведающий вопросами занятости населения в соответствующем субъекте Российской Федерации)", fontar2, Brushes.Black, 33 + leftMargin, 231 + topMargin, new StringFormat());
             e.Graphics.DrawString("уведомление о привлечении и использовании иностранного гражданина или лица без гражданства", fontar2okt, Brushes.Black, 6 + leftMargin, 234 + topMargin, new StringFormat());
 
             fio(true, 6, 239, leftMargin, topMargin, fontar2okt, e);
 
-            float tomax = 3 + float.Parse("0,6");
-            float tomay = 239 - float.Parse("0,5");
+            float xFio = 3 + float.Parse("0,6");
+            float yFio = 239 - float.Parse("0,5");
             leftMargin += 3;
 
             
-            a1 = strFiil(rCHEL["FAMILY"].ToString());
-            writeAlfavitSmal(tomax + 17 + float.Parse("0,3"), tomay, a1, leftMargin, topMargin, e);
-            a1 = strFiil(rCHEL["NAME"].ToString());
-            writeAlfavitSmal(tomax + 8 + float.Parse("0,3"), tomay + 5, a1, leftMargin, topMargin, e);
-            a1 = strFiil(rCHEL["OTCH"].ToString());
-            writeAlfavitSmal(tomax + 118 - 1 + float.Parse("0,3"), tomay + 5, a1, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["FAMILY"].ToString());
+            writeAlfavitSmal(xFio + 17 + float.Parse("0,3"), yFio, letters, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["NAME"].ToString());
+            writeAlfavitSmal(xFio + 8 + float.Parse("0,3"), yFio + 5, letters, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["OTCH"].ToString());
+            writeAlfavitSmal(xFio + 118 - 1 + float.Parse("0,3"), yFio + 5, letters, leftMargin, topMargin, e);
 
-            b1 = strFiil("V");
+            mark = strFiil("V");
             if (rCHEL["SEX_MALE"].ToString() != "")
             {
                 if ((Boolean)rCHEL["SEX_MALE"])
                 {
-                    writeAlfavitSmal(tomax + 20 - float.Parse("0,5"), tomay + 10, b1, leftMargin, topMargin, e);
+                    writeAlfavitSmal(xFio + 20 - float.Parse("0,5"), yFio + 10, mark, leftMargin, topMargin, e);
                 }
                 else
                 {
                     if ((Boolean)rCHEL["SEX_FAM"])
-                        writeAlfavitSmal(tomax + 33 - float.Parse("0,5"), tomay + 10, b1, leftMargin, topMargin, e);
+                        writeAlfavitSmal(xFio + 33 - float.Parse("0,5"), yFio + 10, mark, leftMargin, topMargin, e);
                 }
             }
-            a1 = strFiil(rCHEL["GRAZHD"].ToString());
-            writeAlfavitSmal(tomax + 65 - 1 + float.Parse("0,3"), tomay + 10, a1, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["GRAZHD"].ToString());
+            writeAlfavitSmal(xFio + 65 - 1 + float.Parse("0,3"), yFio + 10, letters, leftMargin, topMargin, e);
 
-            a1 = strFiil(rCHEL["GEBORENDIGIT"].ToString());
-            writeAlfavitSmal(tomax + 12 + 29, tomay + 15, a1, leftMargin, topMargin, e);
-            a1 = strFiil(rCHEL["GEBORENMON"].ToString());
-            writeAlfavitSmal(tomax + 34 + 29, tomay + 15, a1, leftMargin, topMargin, e);
-            a1 = strFiil(rCHEL["GEBORENYAR"].ToString());
-            writeAlfavitSmal(tomax + 49 + 29, tomay + 15, a1, leftMargin, topMargin, e);
-            a1 = strFiil(rCHEL["GEBORENGOSUDAR"].ToString());
-            writeAlfavitSmal(tomax + 126 + float.Parse("0,1"), tomay + 15, a1, leftMargin, topMargin, e);
-            a1 = strFiil(rCHEL["PASPORTVID"].ToString());
-            writeAlfavitSmal(tomax + 80 + float.Parse("0,3"), tomay + 21, a1, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["GEBORENDIGIT"].ToString());
+            writeAlfavitSmal(xFio + 12 + 29, yFio + 15, letters, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["GEBORENMON"].ToString());
+            writeAlfavitSmal(xFio + 34 + 29, yFio + 15, letters, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["GEBORENYAR"].ToString());
+            writeAlfavitSmal(xFio + 49 + 29, yFio + 15, letters, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["GEBORENGOSUDAR"].ToString());
+            writeAlfavitSmal(xFio + 126 + float.Parse("0,1"), yFio + 15, letters, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["PASPORTVID"].ToString());
+            writeAlfavitSmal(xFio + 80 + float.Parse("0,3"), yFio + 21, letters, leftMargin, topMargin, e);
 
-            a1 = strFiil(rCHEL["PASPORTINPUTDIGIT"].ToString());
-            writeAlfavitSmal(tomax + 12 + 125, tomay + 21, a1, leftMargin, topMargin, e);
-            a1 = strFiil(rCHEL["PASPORTINPUTMON"].ToString());
-            writeAlfavitSmal(tomax + 34 + 125, tomay + 21, a1, leftMargin, topMargin, e);
-            a1 = strFiil(rCHEL["PASPORTINPUTYAR"].ToString());
-            writeAlfavitSmal(tomax + 49 + 125, tomay + 21, a1, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["PASPORTINPUTDIGIT"].ToString());
+            writeAlfavitSmal(xFio + 12 + 125, yFio + 21, letters, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["PASPORTINPUTMON"].ToString());
+            writeAlfavitSmal(xFio + 34 + 125, yFio + 21, letters, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["PASPORTINPUTYAR"].ToString());
+            writeAlfavitSmal(xFio + 49 + 125, yFio + 21, letters, leftMargin, topMargin, e);
              
-            a1 = strFiil(rCHEL["PASPORTSERIAL"].ToString());
-            writeAlfavitSmal(tomax + 9 + 3 + float.Parse("0,3"), tomay + 27, a1, leftMargin, topMargin, e);
-            a1 = strFiil(rCHEL["PASPORTNUMBER"].ToString());
-            writeAlfavitSmal(tomax + 52 + float.Parse("0,3"), tomay + 27, a1, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["PASPORTSERIAL"].ToString());
+            writeAlfavitSmal(xFio + 9 + 3 + float.Parse("0,3"), yFio + 27, letters, leftMargin, topMargin, e);
+            letters = strFiil(rCHEL["PASPORTNUMBER"].ToString());
+            writeAlfavitSmal(xFio + 52 + float.Parse("0,3"), yFio + 27, letters, leftMargin, topMargin, e);
              
             font1.Dispose();
             fontar2.Dispose();
@@ -378,7 +378,7 @@ namespace FillForm
             fontar2okt2.Dispose();
             font4.Dispose();
             fontar95.Dispose();
-            rr.Dispose();
+            fontOkvd.Dispose();
             line.Dispose();
             preview = false;
         }

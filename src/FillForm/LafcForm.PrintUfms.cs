@@ -96,12 +96,12 @@ namespace FillForm
             }
             e.Graphics.DrawString("Настоящее уведомление представляется в адрес", font3, Brushes.Black, float.Parse("4") + leftMargin, 25 + topMargin, StringFormat.GenericDefault);
             kvadratBold(45, float.Parse("4") + leftMargin, 29 + topMargin, float.Parse("3,7"), float.Parse("5"), e);
-            string[] m8 = null;
-            m8 = strFiil(rowOrgan["NAMEORGAN1"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("28,5"), m8, leftMargin, topMargin, e);
+            string[] letters = null;
+            letters = strFiil(rowOrgan["NAMEORGAN1"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("28,5"), letters, leftMargin, topMargin, e);
             kvadratBold(45, float.Parse("4") + leftMargin, 36 + topMargin, float.Parse("3,7"), float.Parse("5"), e);
-            m8 = strFiil(rowOrgan["NAMEORGAN2"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("35,5"), m8, leftMargin, topMargin, e);
+            letters = strFiil(rowOrgan["NAMEORGAN2"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("35,5"), letters, leftMargin, topMargin, e);
 
             e.Graphics.DrawString("(наименование получателя настоящего уведомления: территориальный орган ФМС России, орган исполнительной власти, ведающий вопросами занятости населения в", font3, Brushes.Black, float.Parse("17") + leftMargin, float.Parse("43") + topMargin, StringFormat.GenericDefault);
             e.Graphics.DrawString("соответствующем субъекте Российской Федерации)", font3, Brushes.Black, float.Parse("75") + leftMargin, float.Parse("46") + topMargin, StringFormat.GenericDefault);
@@ -110,31 +110,31 @@ namespace FillForm
 
             e.Graphics.DrawString("1.Сведения о работодателе или заказчике работ (услуг)", fontBold, Brushes.Black, float.Parse("6") + leftMargin, float.Parse("53") + topMargin, StringFormat.GenericDefault);
             kvadratBold(45, float.Parse("4") + leftMargin, float.Parse("60") + topMargin, float.Parse("3,7"), float.Parse("5"), e);
-            m8 = strFiil(rowOrg["NAMEORG1"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("59,5"), m8, leftMargin, topMargin, e);
+            letters = strFiil(rowOrg["NAMEORG1"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("59,5"), letters, leftMargin, topMargin, e);
             kvadratBold(45, float.Parse("4") + leftMargin, float.Parse("67") + topMargin, float.Parse("3,7"), float.Parse("5"), e);
-            m8 = strFiil(rowOrg["NAMEORG2"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("66,5"), m8, leftMargin, topMargin, e);
+            letters = strFiil(rowOrg["NAMEORG2"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("66,5"), letters, leftMargin, topMargin, e);
             e.Graphics.DrawString("(наименование юридического лица, данные индивидуального предпринимателя или ФИО физического лица)", font3, Brushes.Black, float.Parse("44") + leftMargin, float.Parse("74") + topMargin, StringFormat.GenericDefault);
             kvadratBold(45, float.Parse("4") + leftMargin, float.Parse("79") + topMargin, float.Parse("3,7"), float.Parse("5"), e);
-            m8 = strFiil(rowOrg["EGRUP"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("78,5"), m8, leftMargin, topMargin, e);
+            letters = strFiil(rowOrg["EGRUP"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("78,5"), letters, leftMargin, topMargin, e);
 
             e.Graphics.DrawString("(номер свидетельства о внесении в Единый государственный реестр юридических лиц (ЕГРЮЛ) или Единый государственный реестр индивидуальных предпринимателей", font3, Brushes.Black, float.Parse("14") + leftMargin, float.Parse("86") + topMargin, StringFormat.GenericDefault);
             e.Graphics.DrawString("(ЕГРИП))", font3, Brushes.Black, float.Parse("94") + leftMargin, float.Parse("89") + topMargin, StringFormat.GenericDefault);
             kvadratBold(45, float.Parse("4") + leftMargin, float.Parse("94") + topMargin, float.Parse("3,7"), float.Parse("5"), e);
-            m8 = strFiil(rowOrg["INN"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("93,5"), m8, leftMargin, topMargin, e);
+            letters = strFiil(rowOrg["INN"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("93,5"), letters, leftMargin, topMargin, e);
 
             e.Graphics.DrawString("(номер свидетельства о постановке на учет в налоговом органе, ИНН юридического лица или индивидуального предпринимателя, код причины постановки на учет (КПП))", font3, Brushes.Black, float.Parse("14") + leftMargin, float.Parse("101") + topMargin, StringFormat.GenericDefault);
             kvadratBold(45, float.Parse("4") + leftMargin, float.Parse("106") + topMargin, float.Parse("3,7"), float.Parse("5"), e);
-            m8 = strFiil(rowOrg["URADRES"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("105,5"), m8, leftMargin, topMargin, e);
+            letters = strFiil(rowOrg["URADRES"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("105,5"), letters, leftMargin, topMargin, e);
 
             e.Graphics.DrawString("(юридический адрес работодателя или заказчика работ (услуг))", font3, Brushes.Black, float.Parse("67") + leftMargin, float.Parse("113") + topMargin, StringFormat.GenericDefault);
             kvadratBold(45, float.Parse("4") + leftMargin, float.Parse("118") + topMargin, float.Parse("3,7"), float.Parse("5"), e);
-            m8 = strFiil(rowOrg["FACTADRES"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("117,5"), m8, leftMargin, topMargin, e);
+            letters = strFiil(rowOrg["FACTADRES"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("117,5"), letters, leftMargin, topMargin, e);
 
             e.Graphics.DrawString("(фактический адрес работодателя или заказчика работ (услуг)", font3, Brushes.Black, float.Parse("67") + leftMargin, float.Parse("125") + topMargin, StringFormat.GenericDefault);
             e.Graphics.DrawString("Статус работодателя или заказчика работ (услуг)", font1, Brushes.Black, float.Parse("4") + leftMargin, float.Parse("128") + topMargin, StringFormat.GenericDefault);
@@ -142,39 +142,39 @@ namespace FillForm
             e.Graphics.DrawString("или", font1, Brushes.Black, float.Parse("164") + leftMargin, float.Parse("128") + topMargin, StringFormat.GenericDefault);
             e.Graphics.DrawString("):", font1, Brushes.Black, float.Parse("175") + leftMargin, float.Parse("128") + topMargin, StringFormat.GenericDefault);
             kvadrat(1, float.Parse("158") + leftMargin, float.Parse("126") + topMargin, 3, float.Parse("5"), e);
-            string[] m9 = strFiil("X");
-            writeAlfavit(float.Parse("157,5"), 126, m9, leftMargin, topMargin, e);
-            m9 = strFiil("V");
-            writeAlfavit(float.Parse("170,5"), 126, m9, leftMargin, topMargin, e);
+            string[] mark = strFiil("X");
+            writeAlfavit(float.Parse("157,5"), 126, mark, leftMargin, topMargin, e);
+            mark = strFiil("V");
+            writeAlfavit(float.Parse("170,5"), 126, mark, leftMargin, topMargin, e);
             bool rrrr;
             if (Boolean.TryParse(rowOrg["RUL"].ToString(), out rrrr) && (Boolean)rowOrg["RUL"])//RUL - галочка на первой позиции России
             {
-                m9 = strFiil("V");
-                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("132"), m9, leftMargin, topMargin, e);//RUL - галочка на первой позиции России
+                mark = strFiil("V");
+                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("132"), mark, leftMargin, topMargin, e);//RUL - галочка на первой позиции России
             }
             else if (Boolean.TryParse(rowOrg["RUL_SMESH"].ToString(), out rrrr) && (Boolean)rowOrg["RUL_SMESH"])
             {
-                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("138"), m9, leftMargin, topMargin, e);
+                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("138"), mark, leftMargin, topMargin, e);
             }
             else if (Boolean.TryParse(rowOrg["IUL"].ToString(), out rrrr) && (Boolean)rowOrg["IUL"])
             {
-                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("144"), m9, leftMargin, topMargin, e);
+                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("144"), mark, leftMargin, topMargin, e);
             }
             else if (Boolean.TryParse(rowOrg["RIP"].ToString(), out rrrr) && (Boolean)rowOrg["RIP"])
             {
-                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("150"), m9, leftMargin, topMargin, e);
+                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("150"), mark, leftMargin, topMargin, e);
             }
             else if (Boolean.TryParse(rowOrg["IIP"].ToString(), out rrrr) && (Boolean)rowOrg["IIP"])
             {
-                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("156"), m9, leftMargin, topMargin, e);
+                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("156"), mark, leftMargin, topMargin, e);
             }
             else if (Boolean.TryParse(rowOrg["FRG"].ToString(), out rrrr) && (Boolean)rowOrg["FRG"])
             {
-                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("162"), m9, leftMargin, topMargin, e);
+                writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("162"), mark, leftMargin, topMargin, e);
             }
             else if (Boolean.TryParse(rowOrg["FIG"].ToString(), out rrrr) && (Boolean)rowOrg["FIG"])
             {
-                writeAlfavit(float.Parse("4") - float.Parse("0,5")+104, float.Parse("162"), m9, leftMargin, topMargin, e);
+                writeAlfavit(float.Parse("4") - float.Parse("0,5")+104, float.Parse("162"), mark, leftMargin, topMargin, e);
             }
 
             kvadratBold(1, float.Parse("171") + leftMargin, float.Parse("126") + topMargin, 3, float.Parse("5"), e);
@@ -194,11 +194,11 @@ namespace FillForm
             e.Graphics.DrawString("- физическое лицо - иностранный гражданин", font1, Brushes.Black, float.Parse("115") + leftMargin, float.Parse("163") + topMargin, StringFormat.GenericDefault);
             e.Graphics.DrawString("Основной вид экономической деятельности в соответствии с Общероссийским классификатором видов", font1, Brushes.Black, float.Parse("4") + leftMargin, float.Parse("168") + topMargin, StringFormat.GenericDefault);
             e.Graphics.DrawString("экономической деятельности (ОКВЭД):", font1, Brushes.Black, float.Parse("4") + leftMargin, float.Parse("173") + topMargin, StringFormat.GenericDefault);
-            Font fonttest = new Font("Comic Sans MS", 8, FontStyle.Regular);
-            e.Graphics.DrawString(rowOrg["OKVD1"].ToString(), fonttest, Brushes.Black, float.Parse("59") + leftMargin, float.Parse("172") + topMargin, StringFormat.GenericDefault);
+            Font fontOkvd = new Font("Comic Sans MS", 8, FontStyle.Regular);
+            e.Graphics.DrawString(rowOrg["OKVD1"].ToString(), fontOkvd, Brushes.Black, float.Parse("59") + leftMargin, float.Parse("172") + topMargin, StringFormat.GenericDefault);
             System.Drawing.Pen line = new System.Drawing.Pen(Brushes.Black, float.Parse("0,1"));
             e.Graphics.DrawLine(line, float.Parse("60") + leftMargin, float.Parse("176") + topMargin, float.Parse("194") + leftMargin, float.Parse("176") + topMargin);
-            e.Graphics.DrawString(rowOrg["OKVD2"].ToString(), fonttest, Brushes.Black, float.Parse("4") + leftMargin, float.Parse("177") + topMargin, StringFormat.GenericDefault);
+            e.Graphics.DrawString(rowOrg["OKVD2"].ToString(), fontOkvd, Brushes.Black, float.Parse("4") + leftMargin, float.Parse("177") + topMargin, StringFormat.GenericDefault);
             e.Graphics.DrawLine(line, float.Parse("5") + leftMargin, float.Parse("181") + topMargin, float.Parse("196") + leftMargin, float.Parse("181") + topMargin);
 
 
@@ -210,18 +210,18 @@ namespace FillForm
             e.Graphics.DrawString("Настоящим подтверждается, что работодателем или заказчиком работ (услуг)", font1, Brushes.Black, float.Parse("4") + leftMargin, 195 + topMargin, StringFormat.GenericDefault);
             kvadratBold(45, float.Parse("4") + leftMargin, 200 + topMargin, float.Parse("3,7"), float.Parse("5"), e);
             kvadratBold(45, float.Parse("4") + leftMargin, 206 + topMargin, float.Parse("3,7"), float.Parse("5"), e);
-            m8 = strFiil(rowOrg["NAMEORG1"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("199,5"), m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowOrg["NAMEORG2"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("205,5"), m8, leftMargin, topMargin, e);
+            letters = strFiil(rowOrg["NAMEORG1"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("199,5"), letters, leftMargin, topMargin, e);
+            letters = strFiil(rowOrg["NAMEORG2"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("205,5"), letters, leftMargin, topMargin, e);
             e.Graphics.DrawString("(наименование юридического лица, данные индивидуального предпринимателя или ФИО физического лица)", font3, Brushes.Black, float.Parse("31") + leftMargin, float.Parse("211,5") + topMargin, StringFormat.GenericDefault);
             e.Graphics.DrawString("в установленном порядке направлено в адрес:", font3, Brushes.Black, float.Parse("4") + leftMargin, float.Parse("214") + topMargin, StringFormat.GenericDefault);
             kvadratBold(45, float.Parse("4") + leftMargin, float.Parse("217") + topMargin, float.Parse("3,7"), float.Parse("5"), e);
             kvadratBold(45, float.Parse("4") + leftMargin, float.Parse("223") + topMargin, float.Parse("3,7"), float.Parse("5"), e);
-            m8 = strFiil(rowOrgan["NAMEORGAN1"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("216,5"), m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowOrgan["NAMEORGAN2"].ToString());
-            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("222,5"), m8, leftMargin, topMargin, e);
+            letters = strFiil(rowOrgan["NAMEORGAN1"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("216,5"), letters, leftMargin, topMargin, e);
+            letters = strFiil(rowOrgan["NAMEORGAN2"].ToString());
+            writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("222,5"), letters, leftMargin, topMargin, e);
             e.Graphics.DrawString("(наименование получателя настоящего уведомления: территориальный орган ФМС России, орган исполнительной власти, ведающий", font3, Brushes.Black, float.Parse("26") + leftMargin, float.Parse("229") + topMargin, StringFormat.GenericDefault);
             e.Graphics.DrawString("вопросами занятости населения в соответствующем субъекте Российской Федерации)", font3, Brushes.Black, float.Parse("43") + leftMargin, float.Parse("231") + topMargin, StringFormat.GenericDefault);
             e.Graphics.DrawString("уведомление о привлечении и использовании иностранного гражданина или лица без гражданства", font1, Brushes.Black, float.Parse("4") + leftMargin, float.Parse("234") + topMargin, StringFormat.GenericDefault);
@@ -229,46 +229,46 @@ namespace FillForm
             fioBold(true, 4, 238, leftMargin, topMargin, font1, e);
             float xFio = float.Parse("4") - float.Parse("0,2");
             float yFio = 238 - float.Parse("0,5");
-            m8 = strFiil(rowChel["FAMILY"].ToString());
-            writeAlfavitBold(xFio + 17, yFio, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["NAME"].ToString());
-            writeAlfavitBold(xFio + 7 + 2 - float.Parse("0,5"), yFio + 6, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["OTCH"].ToString());
-            writeAlfavitBold(xFio + 116, yFio + 6, m8, leftMargin, topMargin, e);
-            m8 = strFiil("V");
+            letters = strFiil(rowChel["FAMILY"].ToString());
+            writeAlfavitBold(xFio + 17, yFio, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["NAME"].ToString());
+            writeAlfavitBold(xFio + 7 + 2 - float.Parse("0,5"), yFio + 6, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["OTCH"].ToString());
+            writeAlfavitBold(xFio + 116, yFio + 6, letters, leftMargin, topMargin, e);
+            letters = strFiil("V");
             if (rowChel["SEX_MALE"].ToString() != "")
             {
                 if ((Boolean)rowChel["SEX_MALE"])
                 {
-                    writeAlfavitBold(xFio + 20, yFio + 12, m8, leftMargin, topMargin, e);
+                    writeAlfavitBold(xFio + 20, yFio + 12, letters, leftMargin, topMargin, e);
                 }
                 else if ((Boolean)rowChel["SEX_FAM"])
                 {
-                    writeAlfavitBold(xFio + 32 + 1, yFio + 12, m8, leftMargin, topMargin, e);
+                    writeAlfavitBold(xFio + 32 + 1, yFio + 12, letters, leftMargin, topMargin, e);
                 }
             }
-            m8 = strFiil(rowChel["GRAZHD"].ToString());
-            writeAlfavitBold(xFio + 64 + 1 - float.Parse("0,6"), yFio + 12, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["GEBORENDIGIT"].ToString());
-            writeAlfavitBold(xFio + 9 + 1 + 23, yFio + 18, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["GEBORENMON"].ToString());
-            writeAlfavitBold(xFio + 29 + 23 + 1, yFio + 18, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["GEBORENYAR"].ToString());
-            writeAlfavitBold(xFio + 44 + 1 + 23 + 1 + 1, yFio + 18, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["GEBORENGOSUDAR"].ToString());
-            writeAlfavitBold(xFio + 126 + 1 - 3 + float.Parse("0,5"), yFio + 18, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["PASPORTVID"].ToString());
-            writeAlfavitBold(xFio + 61, yFio + 24, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["PASPORTINPUTDIGIT"].ToString());
-            writeAlfavitBold(xFio + 9 + 1 + 106 - float.Parse("0,5") + 2, yFio + 24, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["PASPORTINPUTMON"].ToString());
-            writeAlfavitBold(xFio + 29 + 106 - float.Parse("0,5") + 2 + 1, yFio + 24, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["PASPORTINPUTYAR"].ToString());
-            writeAlfavitBold(xFio + 44 + 1 + 106 - float.Parse("0,5") + 2 + 1 + 1, yFio + 24, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["PASPORTSERIAL"].ToString());
-            writeAlfavitBold(xFio + 9 + 3 + 1, yFio + 30, m8, leftMargin, topMargin, e);
-            m8 = strFiil(rowChel["PASPORTNUMBER"].ToString());
-            writeAlfavitBold(xFio + 53, yFio + 30, m8, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["GRAZHD"].ToString());
+            writeAlfavitBold(xFio + 64 + 1 - float.Parse("0,6"), yFio + 12, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["GEBORENDIGIT"].ToString());
+            writeAlfavitBold(xFio + 9 + 1 + 23, yFio + 18, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["GEBORENMON"].ToString());
+            writeAlfavitBold(xFio + 29 + 23 + 1, yFio + 18, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["GEBORENYAR"].ToString());
+            writeAlfavitBold(xFio + 44 + 1 + 23 + 1 + 1, yFio + 18, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["GEBORENGOSUDAR"].ToString());
+            writeAlfavitBold(xFio + 126 + 1 - 3 + float.Parse("0,5"), yFio + 18, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["PASPORTVID"].ToString());
+            writeAlfavitBold(xFio + 61, yFio + 24, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["PASPORTINPUTDIGIT"].ToString());
+            writeAlfavitBold(xFio + 9 + 1 + 106 - float.Parse("0,5") + 2, yFio + 24, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["PASPORTINPUTMON"].ToString());
+            writeAlfavitBold(xFio + 29 + 106 - float.Parse("0,5") + 2 + 1, yFio + 24, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["PASPORTINPUTYAR"].ToString());
+            writeAlfavitBold(xFio + 44 + 1 + 106 - float.Parse("0,5") + 2 + 1 + 1, yFio + 24, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["PASPORTSERIAL"].ToString());
+            writeAlfavitBold(xFio + 9 + 3 + 1, yFio + 30, letters, leftMargin, topMargin, e);
+            letters = strFiil(rowChel["PASPORTNUMBER"].ToString());
+            writeAlfavitBold(xFio + 53, yFio + 30, letters, leftMargin, topMargin, e);
             font1.Dispose();
             font2.Dispose();
             fonttab1.Dispose();
@@ -278,7 +278,7 @@ namespace FillForm
             font4.Dispose();
             fonttab4.Dispose();
             fontBold.Dispose();
-            fonttest.Dispose();
+            fontOkvd.Dispose();
             line.Dispose();
             preview = false;
         }

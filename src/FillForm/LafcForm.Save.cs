@@ -70,72 +70,72 @@ namespace FillForm
             ComboBox[] comboBoxYear = new ComboBox[] { comboBoxGeborenYar, comboBoxMigrYar, comboBoxPasportInputYar, comboBoxPasportInputYarOrg,
                                             comboBoxPermitExitYar, comboBoxPermitInputYar, comboBoxYar, comboBoxDOGOVORYAR, comboBoxEXITYAR};
 
-            object[] Qweqwef = new object[32];
-            Qweqwef[0] = "";
+            object[] items = new object[32];
+            items[0] = "";
             for (int i = 0; i < 31; i++)
             {
                 if (i + 1 < 10){
-                    Qweqwef[i + 1] = "0" + (i + 1);
+                    items[i + 1] = "0" + (i + 1);
                 } else {
-                    Qweqwef[i + 1] = "" + (i + 1);
+                    items[i + 1] = "" + (i + 1);
                 }
             }
 
             foreach (ComboBox item in comboBoxDay)
             {
-                item.Items.AddRange(Qweqwef);
+                item.Items.AddRange(items);
             }
 
-            Qweqwef = new object[70];
-            Qweqwef[0] = "";
+            items = new object[70];
+            items[0] = "";
             for (int i = 0; i < 69; i++)
             {
                 if (i + 1 < 10){
-                    Qweqwef[i + 1] = "0" + (i + 1);
+                    items[i + 1] = "0" + (i + 1);
                 } else {
-                    Qweqwef[i + 1] = "" + (i + 1);
+                    items[i + 1] = "" + (i + 1);
                 }
             }
-            comboBoxPlanLet.Items.AddRange(Qweqwef);
-            comboBoxStazhLet.Items.AddRange(Qweqwef);
+            comboBoxPlanLet.Items.AddRange(items);
+            comboBoxStazhLet.Items.AddRange(items);
 
 
-            Qweqwef = new object[5];
-            Qweqwef[0] = "";
+            items = new object[5];
+            items[0] = "";
             for (int i = 0; i < 4; i++) {
-                Qweqwef[i + 1] = "" + (i + 1);
+                items[i + 1] = "" + (i + 1);
             }
-            comboBoxPlanNed.Items.AddRange(Qweqwef);
+            comboBoxPlanNed.Items.AddRange(items);
 
 
-            Qweqwef = new object[13];
-            Qweqwef[0] = "";
+            items = new object[13];
+            items[0] = "";
             for (int i = 0; i < 12; i++)
             {
                 if (i + 1 < 10){
-                    Qweqwef[i + 1] = "0" + (i + 1);
+                    items[i + 1] = "0" + (i + 1);
                 } else {
-                    Qweqwef[i + 1] = "" + (i + 1);
+                    items[i + 1] = "" + (i + 1);
                 }
             }
 
             foreach (ComboBox item in comboBoxMonth) {
-                item.Items.AddRange(Qweqwef);
+                item.Items.AddRange(items);
             }
 
-            Qweqwef = new object[124];
-            Qweqwef[0] = "";
+            items = new object[124];
+            items[0] = "";
             {
                 int l = 1;
                 for (int i = 1907; i < 2030; i++)
                 {
-                    Qweqwef[l] = "" + i;
+                    items[l] = "" + i;
                     l++;
                 }
 
                 foreach (ComboBox item in comboBoxYear)
                 {
-                    item.Items.AddRange(Qweqwef);
+                    item.Items.AddRange(items);
                 }
 
                 listBoxOrg.Items.Clear();
@@ -181,7 +181,7 @@ namespace FillForm
                 }
 
 
-                LafcForm.theInstans = this;
+                LafcForm.theInstance = this;
             }
         }
 
@@ -513,49 +513,49 @@ namespace FillForm
         }
 
         private void objInit(int type, DataRow row) { 
-            string[] st = new string[]{"RUL", "RUL_SMESH", "IUL", "RIP", "IIP", "FRG", "FIG"};
-            string[] st3 = new string[]{"российское юридическое лицо", "российское юридическое лицо с иностранными инвестициями (смешанный капитал)",
+            string[] statusColumns = new string[]{"RUL", "RUL_SMESH", "IUL", "RIP", "IIP", "FRG", "FIG"};
+            string[] statusNames = new string[]{"российское юридическое лицо", "российское юридическое лицо с иностранными инвестициями (смешанный капитал)",
                         "иностранное юридическое лицо",  "российский гражданин, зарегистрированный в качестве индивидуального предпринимателя без образования юридического лица",      
                         "иностранный гражданин, зарегистрированный в качестве индивидуального предпринимателя без образования юридического лица",
                         "физическое лицо - российский гражданин", "физическое лицо - иностранный гражданин"};
 
-            string[] st1 = new string[] { "PERMITVID_VISA", "PERMITVID_VID", "PERMITVID_RAZR" };
-            string[] st2  =  new string[] { "виза", "вид на жительство", "разрешение на временное проживание" };
+            string[] permitColumns = new string[] { "PERMITVID_VISA", "PERMITVID_VID", "PERMITVID_RAZR" };
+            string[] permitNames  =  new string[] { "виза", "вид на жительство", "разрешение на временное проживание" };
 
-            string[] str1 = null;
-            string[] str2 = null;
+            string[] columns = null;
+            string[] names = null;
 
             if (type == 0)
             {
-                str1 = st;
-                str2 = st3;
+                columns = statusColumns;
+                names = statusNames;
             }
             else if (type == 1)
             {
-                str1 = st1;
-                str2 = st2;
+                columns = permitColumns;
+                names = permitNames;
             }
-            for (int i = 0; i < str2.Length; i++ )
+            for (int i = 0; i < names.Length; i++ )
             {
                 if (type==0 && this.comboBoxStatus.SelectedItem != null)
                 {
-                    if (type == 0 && this.comboBoxStatus.SelectedItem.ToString().Trim().Equals(str2[i]))
+                    if (type == 0 && this.comboBoxStatus.SelectedItem.ToString().Trim().Equals(names[i]))
                     {
-                        for(int n = 0; n < str1.Length; n++){
+                        for(int n = 0; n < columns.Length; n++){
                             if (n == i){
-                                row[str1[n]] = true;
+                                row[columns[n]] = true;
                             }
                             else {
-                                row[str1[n]] = false;
+                                row[columns[n]] = false;
                             }
                         }
                     }
                 }
                 else
                 {
-                    for (int n = 0; n < str1.Length; n++)
+                    for (int n = 0; n < columns.Length; n++)
                     {
-                        row[str1[n]] = false;
+                        row[columns[n]] = false;
                     }
                 }
             }

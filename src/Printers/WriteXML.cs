@@ -50,26 +50,26 @@ namespace FillForm
         XmlElement root = outdoc.CreateElement("root");
         outdoc.AppendChild(root);
 
-        XmlElement canvasForm;
-        canvasForm = outdoc.CreateElement("FIELD");
-        canvasForm.SetAttribute("NAME","vidUFMS");
-        canvasForm.SetAttribute("VALUE",FMS.ToString());
-        root.AppendChild(canvasForm);
+        XmlElement field;
+        field = outdoc.CreateElement("FIELD");
+        field.SetAttribute("NAME","vidUFMS");
+        field.SetAttribute("VALUE",FMS.ToString());
+        root.AppendChild(field);
 
-        canvasForm = outdoc.CreateElement("FIELD");
-        canvasForm.SetAttribute("NAME","vidPost");
-        canvasForm.SetAttribute("VALUE",Post.ToString());
-        root.AppendChild(canvasForm);
+        field = outdoc.CreateElement("FIELD");
+        field.SetAttribute("NAME","vidPost");
+        field.SetAttribute("VALUE",Post.ToString());
+        root.AppendChild(field);
 
-        canvasForm = outdoc.CreateElement("FIELD");
-        canvasForm.SetAttribute("NAME", "uvolnenie");
-        canvasForm.SetAttribute("VALUE", UVOLNENIE.ToString());
-        root.AppendChild(canvasForm);
+        field = outdoc.CreateElement("FIELD");
+        field.SetAttribute("NAME", "uvolnenie");
+        field.SetAttribute("VALUE", UVOLNENIE.ToString());
+        root.AppendChild(field);
 
-        canvasForm = outdoc.CreateElement("FIELD");
-        canvasForm.SetAttribute("NAME", "privlechenie");
-        canvasForm.SetAttribute("VALUE", PRIVLECHENIE.ToString());
-        root.AppendChild(canvasForm);
+        field = outdoc.CreateElement("FIELD");
+        field.SetAttribute("NAME", "privlechenie");
+        field.SetAttribute("VALUE", PRIVLECHENIE.ToString());
+        root.AppendChild(field);
         XmlWriterSettings settings = new XmlWriterSettings();
         settings.Encoding = Encoding.GetEncoding(1251);
         using (XmlWriter xmlwriter = XmlWriter.Create(adrXML + "Config.xml", settings))
@@ -82,12 +82,12 @@ namespace FillForm
     public static XmlElement creatingField(XmlElement parent, String atrName, String atrType, String atrValue)
     {
 
-      XmlElement firstChild = outdoc.CreateElement("FIELD");
-      firstChild.SetAttribute("NAME", atrName.Trim());
-      firstChild.SetAttribute("TYPE", atrType.Trim());
-      firstChild.SetAttribute("VALUE", atrValue.Trim());
-      parent.AppendChild(firstChild);
-      return firstChild;
+      XmlElement field = outdoc.CreateElement("FIELD");
+      field.SetAttribute("NAME", atrName.Trim());
+      field.SetAttribute("TYPE", atrType.Trim());
+      field.SetAttribute("VALUE", atrValue.Trim());
+      parent.AppendChild(field);
+      return field;
     }
   }
 }
