@@ -64,7 +64,6 @@ namespace FillForm
            kvadratBold(1, (x + 32 + 1) + leftMargin, (y + 12) + topMargin, float.Parse("3,7"), float.Parse("5"), e);
            e.Graphics.DrawString(".", font1, Brushes.Black, (x + 37) + leftMargin, (y + 13) + topMargin, StringFormat.GenericDefault);
            e.Graphics.DrawString("Гражданство", font1, Brushes.Black, (x + 40) + leftMargin, (y + 13) + topMargin, StringFormat.GenericDefault);
-           Font font = new Font("Times New roman", float.Parse("10,6"), FontStyle.Bold);
            kvadratBold(30, (x + 64 + 1 - (float.Parse("0,6"))) + leftMargin, (y + 12) + topMargin, float.Parse("3,7"), float.Parse("5"), e);
 
            /////////////////////////////////// Дата рождения: ...
@@ -96,7 +95,6 @@ namespace FillForm
 
                seriaNumber(false, (x + 111), (y + 28), leftMargin, topMargin, font1, e);
            }
-           font.Dispose();
        }
 
        private void button4_Click(object sender, EventArgs e)

@@ -146,7 +146,6 @@ namespace FillForm
                 topMargin = 0;
             }
 
-            Font font1 = new Font("Microsoft Sans Serif", float.Parse("7,65"), FontStyle.Regular);
             Font fontar2 = new Font("Times New roman" , float.Parse("10"), FontStyle.Regular);
             Font fontar2okt = new Font("Times New roman", float.Parse("12"), FontStyle.Regular);
             Font fontar2okt1 = new Font("Times New roman", float.Parse("11"), FontStyle.Bold);
@@ -180,8 +179,7 @@ namespace FillForm
 
             e.Graphics.DrawString("Настоящее уведомление представляется в адрес", fontar2okt, Brushes.Black, 6 + leftMargin, 63 + topMargin, new StringFormat());
             kvadrat(45, 6 + leftMargin, 68 + topMargin, 3, float.Parse("3,5"), e);
-            string[] letters = null;
-            letters = strFiil(rORGAN["NAMEORGAN1"].ToString());
+            string[] letters = strFiil(rORGAN["NAMEORGAN1"].ToString());
             writeAlfavitSmal(6, float.Parse("67,5"), letters, leftMargin, topMargin, e);
             kvadrat(45, 6 + leftMargin, 73 + topMargin, 3, float.Parse("3,5"), e);
             letters = strFiil(rORGAN["NAMEORGAN2"].ToString());
@@ -230,40 +228,38 @@ namespace FillForm
 
             //галочки
             kvadrat(1, 178 + leftMargin, 131 + topMargin, 3, 5, e);
-            string[] mark;
-            mark = strFiil("X");
+            string[] mark = strFiil("X");
             writeAlfavit(float.Parse("177,5"), 131, mark, leftMargin, topMargin, e);
 
             kvadrat(1, 190 + leftMargin, 131 + topMargin, 3, 5, e);
             mark = strFiil("V");
             writeAlfavit(float.Parse("189,5") , 131, mark, leftMargin, topMargin, e);
-            bool b4;
-            if (bool.TryParse(rORG["RUL"].ToString(), out b4) && (Boolean)rORG["RUL"] == true)
+            if (bool.TryParse(rORG["RUL"].ToString(), out _) && (Boolean)rORG["RUL"] == true)
             {
                 mark = strFiil("V");
                 writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("136,5"), mark, leftMargin, topMargin, e);
             }
-            else if (bool.TryParse(rORG["RUL_SMESH"].ToString(), out b4) && (Boolean)rORG["RUL_SMESH"] == true)
+            else if (bool.TryParse(rORG["RUL_SMESH"].ToString(), out _) && (Boolean)rORG["RUL_SMESH"] == true)
             {
                 writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("140,5"), mark, leftMargin, topMargin, e);
             }
-            else if (bool.TryParse(rORG["IUL"].ToString(), out b4) && (Boolean)rORG["IUL"] == true)
+            else if (bool.TryParse(rORG["IUL"].ToString(), out _) && (Boolean)rORG["IUL"] == true)
             {
                 writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("144,5"), mark, leftMargin, topMargin, e);
             }
-            else if (bool.TryParse(rORG["RIP"].ToString(), out b4) && (Boolean)rORG["RIP"] == true)
+            else if (bool.TryParse(rORG["RIP"].ToString(), out _) && (Boolean)rORG["RIP"] == true)
             {
                 writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("148,5"), mark, leftMargin, topMargin, e);
             }
-            else if (bool.TryParse(rORG["IIP"].ToString(), out b4) && (Boolean)rORG["IIP"] == true)
+            else if (bool.TryParse(rORG["IIP"].ToString(), out _) && (Boolean)rORG["IIP"] == true)
             {
                 writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("156,5"), mark, leftMargin, topMargin, e);
             }
-            else if (bool.TryParse(rORG["FRG"].ToString(), out b4) && (Boolean)rORG["FRG"] == true)
+            else if (bool.TryParse(rORG["FRG"].ToString(), out _) && (Boolean)rORG["FRG"] == true)
             {
                 writeAlfavitSmal(6 - float.Parse("0,5"), float.Parse("164,5"), mark, leftMargin, topMargin, e);
             }
-            else if (bool.TryParse(rORG["FIG"].ToString(), out b4) && (Boolean)rORG["FIG"] == true)
+            else if (bool.TryParse(rORG["FIG"].ToString(), out _) && (Boolean)rORG["FIG"] == true)
             {
                 writeAlfavitSmal(6 - float.Parse("0,5") + 104, float.Parse("164,5"), mark, leftMargin, topMargin, e);
             }
@@ -371,7 +367,6 @@ namespace FillForm
             letters = strFiil(rCHEL["PASPORTNUMBER"].ToString());
             writeAlfavitSmal(xFio + 52 + float.Parse("0,3"), yFio + 27, letters, leftMargin, topMargin, e);
              
-            font1.Dispose();
             fontar2.Dispose();
             fontar2okt.Dispose();
             fontar2okt1.Dispose();

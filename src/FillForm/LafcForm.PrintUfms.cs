@@ -70,11 +70,8 @@ namespace FillForm
             }
             Font font1 = new Font("Microsoft Sans Serif", float.Parse("7,65"), FontStyle.Regular);
             Font font2 = new Font("Times New roman", float.Parse("10"), FontStyle.Regular);
-            Font fonttab1 = new Font("Times New roman", float.Parse("12"), FontStyle.Regular);
-            Font fonttab2 = new Font("Times New roman", float.Parse("11"), FontStyle.Bold);
             shapka(leftMargin, topMargin, font2, font2, e);  // шапка
             Font font3 = new Font("Microsoft Sans Serif", float.Parse("6"), FontStyle.Regular);
-            Font fonttab3 = new Font("Times New roman", float.Parse("9,8"), FontStyle.Bold);
             Font font4 = new Font("Microsoft Sans Serif", float.Parse("7,65"), FontStyle.Bold);
             Font fonttab4 = new Font("Microsoft Sans Serif", float.Parse("7"), FontStyle.Bold);
 
@@ -96,8 +93,7 @@ namespace FillForm
             }
             e.Graphics.DrawString("Настоящее уведомление представляется в адрес", font3, Brushes.Black, float.Parse("4") + leftMargin, 25 + topMargin, StringFormat.GenericDefault);
             kvadratBold(45, float.Parse("4") + leftMargin, 29 + topMargin, float.Parse("3,7"), float.Parse("5"), e);
-            string[] letters = null;
-            letters = strFiil(rowOrgan["NAMEORGAN1"].ToString());
+            string[] letters = strFiil(rowOrgan["NAMEORGAN1"].ToString());
             writeAlfavitBold(float.Parse("4") - float.Parse("0,2"), float.Parse("28,5"), letters, leftMargin, topMargin, e);
             kvadratBold(45, float.Parse("4") + leftMargin, 36 + topMargin, float.Parse("3,7"), float.Parse("5"), e);
             letters = strFiil(rowOrgan["NAMEORGAN2"].ToString());
@@ -146,33 +142,32 @@ namespace FillForm
             writeAlfavit(float.Parse("157,5"), 126, mark, leftMargin, topMargin, e);
             mark = strFiil("V");
             writeAlfavit(float.Parse("170,5"), 126, mark, leftMargin, topMargin, e);
-            bool rrrr;
-            if (Boolean.TryParse(rowOrg["RUL"].ToString(), out rrrr) && (Boolean)rowOrg["RUL"])//RUL - галочка на первой позиции России
+            if (Boolean.TryParse(rowOrg["RUL"].ToString(), out _) && (Boolean)rowOrg["RUL"])//RUL - галочка на первой позиции России
             {
                 mark = strFiil("V");
                 writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("132"), mark, leftMargin, topMargin, e);//RUL - галочка на первой позиции России
             }
-            else if (Boolean.TryParse(rowOrg["RUL_SMESH"].ToString(), out rrrr) && (Boolean)rowOrg["RUL_SMESH"])
+            else if (Boolean.TryParse(rowOrg["RUL_SMESH"].ToString(), out _) && (Boolean)rowOrg["RUL_SMESH"])
             {
                 writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("138"), mark, leftMargin, topMargin, e);
             }
-            else if (Boolean.TryParse(rowOrg["IUL"].ToString(), out rrrr) && (Boolean)rowOrg["IUL"])
+            else if (Boolean.TryParse(rowOrg["IUL"].ToString(), out _) && (Boolean)rowOrg["IUL"])
             {
                 writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("144"), mark, leftMargin, topMargin, e);
             }
-            else if (Boolean.TryParse(rowOrg["RIP"].ToString(), out rrrr) && (Boolean)rowOrg["RIP"])
+            else if (Boolean.TryParse(rowOrg["RIP"].ToString(), out _) && (Boolean)rowOrg["RIP"])
             {
                 writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("150"), mark, leftMargin, topMargin, e);
             }
-            else if (Boolean.TryParse(rowOrg["IIP"].ToString(), out rrrr) && (Boolean)rowOrg["IIP"])
+            else if (Boolean.TryParse(rowOrg["IIP"].ToString(), out _) && (Boolean)rowOrg["IIP"])
             {
                 writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("156"), mark, leftMargin, topMargin, e);
             }
-            else if (Boolean.TryParse(rowOrg["FRG"].ToString(), out rrrr) && (Boolean)rowOrg["FRG"])
+            else if (Boolean.TryParse(rowOrg["FRG"].ToString(), out _) && (Boolean)rowOrg["FRG"])
             {
                 writeAlfavit(float.Parse("4") - float.Parse("0,5"), float.Parse("162"), mark, leftMargin, topMargin, e);
             }
-            else if (Boolean.TryParse(rowOrg["FIG"].ToString(), out rrrr) && (Boolean)rowOrg["FIG"])
+            else if (Boolean.TryParse(rowOrg["FIG"].ToString(), out _) && (Boolean)rowOrg["FIG"])
             {
                 writeAlfavit(float.Parse("4") - float.Parse("0,5")+104, float.Parse("162"), mark, leftMargin, topMargin, e);
             }
@@ -271,10 +266,7 @@ namespace FillForm
             writeAlfavitBold(xFio + 53, yFio + 30, letters, leftMargin, topMargin, e);
             font1.Dispose();
             font2.Dispose();
-            fonttab1.Dispose();
-            fonttab2.Dispose();
             font3.Dispose();
-            fonttab3.Dispose();
             font4.Dispose();
             fonttab4.Dispose();
             fontBold.Dispose();
@@ -317,7 +309,6 @@ namespace FillForm
             kvadrat(1, x + 32+1 + leftMargin, y + 9+1 + topMargin, float.Parse("3"), float.Parse("3,5"),e);
             e.Graphics.DrawString(".", font1, Brushes.Black, x + 37 + leftMargin, y + 10 + topMargin, StringFormat.GenericDefault);
             e.Graphics.DrawString("Гражданство", font1, Brushes.Black, x + 40 + leftMargin, y + 10 + topMargin, StringFormat.GenericDefault);
-            Font fontBold10 = new Font("Times New roman", float.Parse("10,6"), FontStyle.Bold);
 
             kvadrat(30, x + 64+1 + leftMargin, y + 9+1 + topMargin, float.Parse("3"), float.Parse("3,5"),e);
 
@@ -342,7 +333,6 @@ namespace FillForm
                 kvadrat(11, x + 55  + leftMargin, y+26+ topMargin, float.Parse("4"), float.Parse("5"),e);
                 seriaNumber(false, x + 111, y + 28, leftMargin, topMargin, font1, e);
             }
-            fontBold10.Dispose();
         }
 
         

@@ -142,20 +142,20 @@ namespace FillForm
                 LafcForm.listBoxOrgId = new ListBox();
                 listBoxOrg.Items.Add("Новая организация");
                 LafcForm.listBoxOrgId.Items.Add("null");
-                foreach (var row in MainForm.dataSet1.Tables["ORG"].Rows)
+                foreach (DataRow row in MainForm.dataSet1.Tables["ORG"].Rows)
                 {
-                    listBoxOrg.Items.Add(((DataRow)row)["NAMEORG1"] + " " + ((DataRow)row)["NAMEORG2"]);
-                    LafcForm.listBoxOrgId.Items.Add(((DataRow)row)["ID"]);
+                    listBoxOrg.Items.Add(row["NAMEORG1"] + " " + row["NAMEORG2"]);
+                    LafcForm.listBoxOrgId.Items.Add(row["ID"]);
                 }
 
                 listBoxLico.Items.Clear();
                 LafcForm.listBoxLicoId = new ListBox();
                 listBoxLico.Items.Add("Новое лицо, предоставляющее уведомление");
                 LafcForm.listBoxLicoId.Items.Add("null");
-                foreach (var row in MainForm.dataSet1.Tables["LICO"].Rows)
+                foreach (DataRow row in MainForm.dataSet1.Tables["LICO"].Rows)
                 {
-                    listBoxLico.Items.Add(((DataRow)row)["FIO"].ToString());
-                    LafcForm.listBoxLicoId.Items.Add(((DataRow)row)["ID"]);
+                    listBoxLico.Items.Add(row["FIO"].ToString());
+                    LafcForm.listBoxLicoId.Items.Add(row["ID"]);
                 }
 
 
@@ -163,10 +163,10 @@ namespace FillForm
                 LafcForm.listBoxAdresId = new ListBox();
                 listBoxAdres.Items.Add("Новый адрес основного места работы");
                 LafcForm.listBoxAdresId.Items.Add("null");
-                foreach (var row in MainForm.dataSet1.Tables["ADRES"].Rows)
+                foreach (DataRow row in MainForm.dataSet1.Tables["ADRES"].Rows)
                 {
-                    listBoxAdres.Items.Add(((DataRow)row)["ADRES"].ToString());
-                    LafcForm.listBoxAdresId.Items.Add(((DataRow)row)["ID"]);
+                    listBoxAdres.Items.Add(row["ADRES"].ToString());
+                    LafcForm.listBoxAdresId.Items.Add(row["ID"]);
                 }
 
 
@@ -174,10 +174,10 @@ namespace FillForm
                 LafcForm.listBoxNameOrgId = new ListBox();
                 listBoxNameOrg.Items.Add("Новый получатель");
                 LafcForm.listBoxNameOrgId.Items.Add("null");
-                foreach (var row in MainForm.dataSet1.Tables["ORGAN"].Rows)
+                foreach (DataRow row in MainForm.dataSet1.Tables["ORGAN"].Rows)
                 {
-                    listBoxNameOrg.Items.Add(((DataRow)row)["NAMEORGAN1"].ToString() + " " + ((DataRow)row)["NAMEORGAN2"].ToString());
-                    LafcForm.listBoxNameOrgId.Items.Add(((DataRow)row)["ID"]);
+                    listBoxNameOrg.Items.Add(row["NAMEORGAN1"].ToString() + " " + row["NAMEORGAN2"].ToString());
+                    LafcForm.listBoxNameOrgId.Items.Add(row["ID"]);
                 }
 
 
@@ -204,10 +204,10 @@ namespace FillForm
                         foreach (Control item in item3.Controls)
                         {
                             if (item.GetType() == typeof(TextBox)) {
-                                if (item2.Equals(tabPage2) && (((TextBox)item).Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN1") ||
-                                    ((TextBox)item).Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN2"))) {
+                                if (item2.Equals(tabPage2) && (item.Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN1") ||
+                                    item.Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN2"))) {
 
-                                    ((TextBox)item).Text = row[((TextBox)item)
+                                    item.Text = row[item
                                         .Name.Replace("textBox", "")].ToString();
 
                                 }
@@ -272,11 +272,11 @@ namespace FillForm
                         {
                             if (item.GetType() == typeof(TextBox))
                             {
-                                if (item2.Equals(tabPage2) && !(((TextBox)item).Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN1") ||
-                                    ((TextBox)item).Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN2")))
+                                if (item2.Equals(tabPage2) && !(item.Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN1") ||
+                                    item.Name.Replace("textBox", "").ToUpper().Equals("NAMEORGAN2")))
                                 {
 
-                                    ((TextBox)item).Text = row[((TextBox)item)
+                                    item.Text = row[item
                                         .Name.Replace("textBox", "")].ToString();
 
                                 }
@@ -290,9 +290,9 @@ namespace FillForm
                                     }
                                     else
                                     {
-                                        if (row[((ComboBox)item).Name.Replace("comboBox", "")].ToString() != "")
+                                        if (row[item.Name.Replace("comboBox", "")].ToString() != "")
                                         {
-                                            ((ComboBox)item).SelectedItem = row[((ComboBox)item)
+                                            ((ComboBox)item).SelectedItem = row[item
                                                 .Name.Replace("comboBox", "")].ToString();
                                         }
                                         else
@@ -362,10 +362,10 @@ namespace FillForm
                     {
                         foreach (Control item in item3.Controls)
                         {
-                            if (item.GetType() == typeof(TextBox) && item2.Equals(tabPage1) && ((TextBox)item).Name.Replace("textBox", "").ToUpper().Equals("ADRES"))
+                            if (item.GetType() == typeof(TextBox) && item2.Equals(tabPage1) && item.Name.Replace("textBox", "").ToUpper().Equals("ADRES"))
                             {
 
-                                ((TextBox)item).Text = row[((TextBox)item)
+                                item.Text = row[item
                                     .Name.Replace("textBox", "")].ToString();
 
                             }
@@ -424,19 +424,14 @@ namespace FillForm
             MainForm.idORGAN++;
 
 
-            MainForm.theInstance.contentsOrg = null;
             MainForm.theInstance.contentsOrg = Directory.GetFileSystemEntries(@".\Base\Org\");
 
-            MainForm.theInstance.contentsChel = null;
             MainForm.theInstance.contentsChel = Directory.GetFileSystemEntries(@".\Base\Chel\");
 
-            MainForm.theInstance.contentsAdres = null;
             MainForm.theInstance.contentsAdres = Directory.GetFileSystemEntries(@".\Base\Adres\");
 
-            MainForm.theInstance.contentsLico = null;
             MainForm.theInstance.contentsLico = Directory.GetFileSystemEntries(@".\Base\Lico\");
 
-            MainForm.theInstance.contentsOrgan = null;
             MainForm.theInstance.contentsOrgan = Directory.GetFileSystemEntries(@".\Base\Organ\");
             
 
@@ -463,8 +458,8 @@ namespace FillForm
                                      for (int i = 0; i < row.ItemArray.Length; i++)
                                      {
                                          if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName
-                                             .Equals(((TextBox)item).Name.Replace("textBox", "").ToUpper())) {
-                                             row[i] = ((TextBox)item).Text;
+                                             .Equals(item.Name.Replace("textBox", "").ToUpper())) {
+                                             row[i] = item.Text;
                                          }
                                      }
                                  }
@@ -473,7 +468,7 @@ namespace FillForm
                                      for (int i = 0; i < row.ItemArray.Length; i++)
                                      {
                                          if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName
-                                             .Equals(((ComboBox)item).Name.Replace("comboBox", "").ToUpper()) && ((ComboBox)item).SelectedItem != null) {
+                                             .Equals(item.Name.Replace("comboBox", "").ToUpper()) && ((ComboBox)item).SelectedItem != null) {
                                              row[i] = ((ComboBox)item).SelectedItem.ToString();
                                          }
                                      }
@@ -583,9 +578,9 @@ namespace FillForm
                                     for (int i = 0; i < row.ItemArray.Length; i++)
                                     {
                                         if (MainForm.dataSet1.Tables["LICO"].Columns[i].ColumnName
-                                            .Equals(((TextBox)item).Name.Replace("textBox", "").ToUpper()))
+                                            .Equals(item.Name.Replace("textBox", "").ToUpper()))
                                         {
-                                            row[i] = ((TextBox)item).Text;
+                                            row[i] = item.Text;
                                         }
                                     }
                                 }
@@ -594,7 +589,7 @@ namespace FillForm
                                     for (int i = 0; i < row.ItemArray.Length; i++)
                                     {
                                         if (MainForm.dataSet1.Tables["LICO"].Columns[i].ColumnName
-                                            .Equals(((ComboBox)item).Name.Replace("comboBox", "").ToUpper()) && ((ComboBox)item).SelectedItem != null)
+                                            .Equals(item.Name.Replace("comboBox", "").ToUpper()) && ((ComboBox)item).SelectedItem != null)
                                         {
                                             row[i] = ((ComboBox)item).SelectedItem.ToString();
                                         }
@@ -658,9 +653,9 @@ namespace FillForm
                                     for (int i = 0; i < row.ItemArray.Length; i++)
                                     {
                                         if (MainForm.dataSet1.Tables["ORGAN"].Columns[i].ColumnName
-                                            .Equals(((TextBox)item).Name.Replace("textBox", "").ToUpper()))
+                                            .Equals(item.Name.Replace("textBox", "").ToUpper()))
                                         {
-                                            row[i] = ((TextBox)item).Text;
+                                            row[i] = item.Text;
                                         }
                                     }
                                 }

@@ -23,9 +23,9 @@ namespace FillForm
 								{
 									for (int n = 0; n < dr.ItemArray.Length; n++)
 									{
-										if (MainForm.dataSet1.Tables["ADRES"].Columns[n].ColumnName.Equals(((TextBox)tbox).Name.Replace("textBox", "").ToUpper()))
+										if (MainForm.dataSet1.Tables["ADRES"].Columns[n].ColumnName.Equals(tbox.Name.Replace("textBox", "").ToUpper()))
 										{
-											dr[n] = ((TextBox)tbox).Text;
+											dr[n] = tbox.Text;
 										}
 									}
 								}
@@ -90,9 +90,9 @@ namespace FillForm
 								{
 									for(int n = 0; n < dr.ItemArray.Length; n++)
 									{
-										if(MainForm.dataSet1.Tables["CHEL"].Columns[n].ColumnName.Equals(((TextBox)tbox).Name.Replace("textBox", "").ToUpper()))
+										if(MainForm.dataSet1.Tables["CHEL"].Columns[n].ColumnName.Equals(tbox.Name.Replace("textBox", "").ToUpper()))
 										{
-											dr[n] = ((TextBox)tbox).Text;
+											dr[n] = tbox.Text;
 										}
 									}
 								}
@@ -100,7 +100,7 @@ namespace FillForm
 								{
 									for(int m = 0; m < dr.ItemArray.Length; m++)
 									{
-										if(MainForm.dataSet1.Tables["CHEL"].Columns[m].ColumnName.Equals(((ComboBox)tbox).Name.Replace("comboBox", "").ToUpper()) && ((ComboBox)tbox).SelectedItem != null)
+										if(MainForm.dataSet1.Tables["CHEL"].Columns[m].ColumnName.Equals(tbox.Name.Replace("comboBox", "").ToUpper()) && ((ComboBox)tbox).SelectedItem != null)
 										{
 											dr[m] = ((ComboBox)tbox).SelectedItem.ToString();
 										}
@@ -194,7 +194,7 @@ namespace FillForm
 							{
 								if(t.Equals(tabPage11))
 								{
-									((TextBox)tbox).Text = dr[((TextBox)tbox).Name.Replace("textBox", "")].ToString();
+									tbox.Text = dr[tbox.Name.Replace("textBox", "")].ToString();
 								}								
 							}
 							else if (tbox.GetType() == typeof(ComboBox))
@@ -202,37 +202,35 @@ namespace FillForm
 								
 								if(t.Equals(tabPage11))
 								{
-									bool booty;
-									
 									if(listBoxOrg.SelectedIndex == 0)
 									{
 										((ComboBox)tbox).SelectedItem = null;
 									}
-									else if(Boolean.TryParse(dr["RUL"].ToString(), out booty) && (bool)dr["RUL"])
+									else if(Boolean.TryParse(dr["RUL"].ToString(), out _) && (bool)dr["RUL"])
 									{
 										((ComboBox)tbox).SelectedItem = "российское юридическое лицо";
 									}
-									else if(Boolean.TryParse(dr["RUL_SMESH"].ToString(), out booty) && (bool)dr["RUL_SMESH"])
+									else if(Boolean.TryParse(dr["RUL_SMESH"].ToString(), out _) && (bool)dr["RUL_SMESH"])
 									{
 										((ComboBox)tbox).SelectedItem = "российское юридическое лицо с иностранными инвестициями (смешанный капитал)";
 									}
-									else if(Boolean.TryParse(dr["IUL"].ToString(), out booty) && (bool)dr["IUL"])
+									else if(Boolean.TryParse(dr["IUL"].ToString(), out _) && (bool)dr["IUL"])
 									{
 										((ComboBox)tbox).SelectedItem = "иностранное юридическое лицо";
 									}
-									else if(Boolean.TryParse(dr["RIP"].ToString(), out booty) && (bool)dr["RIP"])
+									else if(Boolean.TryParse(dr["RIP"].ToString(), out _) && (bool)dr["RIP"])
 									{
 										((ComboBox)tbox).SelectedItem = "российский гражданин, зарегистрированный в качестве индивидуального предпринимателя без образования юридического лица";
 									}
-									else if(Boolean.TryParse(dr["IIP"].ToString(), out booty) && (bool)dr["IIP"])
+									else if(Boolean.TryParse(dr["IIP"].ToString(), out _) && (bool)dr["IIP"])
 									{
 										((ComboBox)tbox).SelectedItem = "иностранный гражданин, зарегистрированный в качестве индивидуального предпринимателя без образования юридического лица";
 									}
-									else if(Boolean.TryParse(dr["FRG"].ToString(), out booty) && (bool)dr["FRG"])
+									else if(Boolean.TryParse(dr["FRG"].ToString(), out _) && (bool)dr["FRG"])
 									{
 										((ComboBox)tbox).SelectedItem = "физическое лицо - российский гражданин";
 									}
-									else if(Boolean.TryParse(dr["FIG"].ToString(), out booty) && (bool)dr["FIG"])
+									else if(Boolean.TryParse(dr["FIG"].ToString(), out _) && (bool)dr["FIG"])
 									{
 										((ComboBox)tbox).SelectedItem = "физическое лицо - иностранный гражданин";
 									}

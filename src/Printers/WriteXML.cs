@@ -23,15 +23,15 @@ namespace FillForm
       {
           if (row[i].GetType().Equals(typeof(String)))
           {
-              creatingField(root, table.Columns[i].ColumnName.ToString(), "string", row[i].ToString());
+              creatingField(root, table.Columns[i].ColumnName, "string", row[i].ToString());
           }
           else if (row[i].GetType().Equals(typeof(Boolean)))
           {
-              creatingField(root, table.Columns[i].ColumnName.ToString(), "bool", row[i].ToString());
+              creatingField(root, table.Columns[i].ColumnName, "bool", row[i].ToString());
           }
           else
           {
-              creatingField(root, table.Columns[i].ColumnName.ToString(), "", row[i].ToString());
+              creatingField(root, table.Columns[i].ColumnName, "", row[i].ToString());
           }
       }
       
@@ -50,8 +50,7 @@ namespace FillForm
         XmlElement root = outdoc.CreateElement("root");
         outdoc.AppendChild(root);
 
-        XmlElement field;
-        field = outdoc.CreateElement("FIELD");
+        XmlElement field = outdoc.CreateElement("FIELD");
         field.SetAttribute("NAME","vidUFMS");
         field.SetAttribute("VALUE",FMS.ToString());
         root.AppendChild(field);
